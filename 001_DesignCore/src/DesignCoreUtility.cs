@@ -358,7 +358,7 @@ namespace DesignCore
         }
         public static enumDesignTool GetDesignToolFormName(string name)
         {
-            DesignCore.Other.enumDesignTool _enumDesignTool = enumDesignTool.选择;
+            DesignCore.enumDesignTool _enumDesignTool = enumDesignTool.选择;
             switch (name)
             {
                 case "Code128Auto": _enumDesignTool = enumDesignTool.Code128Auto; break;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Runtime.Serialization;
 using DesignCore.Other;
-using AxWMPLib;
 using System.Collections.Generic;
 
 namespace DesignCore

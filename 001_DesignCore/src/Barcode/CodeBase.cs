@@ -5,6 +5,7 @@ namespace DesignCore.Barcode
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Runtime.Serialization;
+    using Text = DesignCore.Charts.Text;
 
     /// <summary>
     /// Shared base for the one-dimensional barcode items. It keeps the encoding settings and draws

@@ -119,7 +119,7 @@ namespace DesignCore.Charts
             {
                 if (ObjectLock)
                 {
-                    Image img = Properties.Resources.Lock;
+                    System.Drawing.Image img = Properties.Resources.Lock;
                     g.DrawImage(img, PointStartPixelValue);
                 }
             }

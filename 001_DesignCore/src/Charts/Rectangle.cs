@@ -115,7 +115,7 @@ namespace DesignCore.Charts
                 //处理锁定图片
                 if (this.ObjectLock)
                 {
-                    Image Img = DesignCore.Properties.Resources.Lock;
+                    System.Drawing.Image Img = DesignCore.Properties.Resources.Lock;
                     g.DrawImage(Img, new PointF(_rectangle.X, _rectangle.Y));
                 }
             }

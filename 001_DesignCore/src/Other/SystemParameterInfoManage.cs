@@ -1,5 +1,3 @@
-using DbOperUtility;
-using DesignCore.DBHelper;
 using DesignCore.Other;
 using System;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using ReportCore.Shared;
 
 namespace DesignCore.Barcode.D1
 {

@@ -194,7 +194,7 @@ namespace DesignCore.UI.Core
                         // A new source gets the type name, a space and an 18-digit timestamp: 4
                         // for the year, 2 each for month, day, hour, minute and second, and 4 for
                         // ten-thousandths of a second. "Modify" keeps the existing name.
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "Text " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "Text " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         // The alias always starts out equal to the name.
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
@@ -204,7 +204,7 @@ namespace DesignCore.UI.Core
                         DataSource.IsFirstRowColumnName = ckxIsFirstRowColumnName_txt.Checked;
                         break;
                     case "Excel":
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "Excel " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "Excel " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
                         DataSource.DataSourceFilePath = txtExcelDBSourcePath.Text;
@@ -212,7 +212,7 @@ namespace DesignCore.UI.Core
                         DataSource.IsFirstRowColumnName = ckxIsFirstRowColumnName_xls.Checked;
                         break;
                     case "MSSQL":
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "MSSQL " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "MSSQL " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
                         DataSource.DBServerName = txtMSSQLDBServerName.Text;
@@ -228,7 +228,7 @@ namespace DesignCore.UI.Core
                         DataSource.Script = string.Format("select * from {0}", txtMSSQLDataBaseTableName.Text);
                         break;
                     case "MySQL":
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "MySQL " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "MySQL " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
                         DataSource.DBServerName = txtMySQLDBServerName.Text;
@@ -241,7 +241,7 @@ namespace DesignCore.UI.Core
                         DataSource.Script = string.Format("select * from {0}", txtMySQLDataBaseTableName.Text);
                         break;
                     case "Access":
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "Access " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "Access " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
                         DataSource.DataSourceFilePath = txtAccessDBSourcePath.Text;
@@ -252,7 +252,7 @@ namespace DesignCore.UI.Core
                         DataSource.Script = string.Format("select * from {0}", txtAccessDataBaseTableName.Text);
                         break;
                     case "Oracle":
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "Oracle " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "Oracle " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
                         DataSource.DBServerName = txtOracleDBServerName.Text;
@@ -265,7 +265,7 @@ namespace DesignCore.UI.Core
                         DataSource.Script = string.Format("select * from {0}", txtOracleDataBaseTableName.Text);
                         break;
                     case "GTSSQL":
-                        DataSource.DataSourceName = OPType.Equals("Add") ? "GTSSQL " + DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
+                        DataSource.DataSourceName = OPType.Equals("Add") ? "GTSSQL " + System.DateTime.Now.ToString("yyyyMMddHHmmssffff") : DataSource.DataSourceName;
                         DataSource.DataSourceAliasName = DataSource.DataSourceName;
                         DataSource.DataSourceType = _dbType;
                         DataSource.DBServerName = txtGTSSQLDBServerName.Text;

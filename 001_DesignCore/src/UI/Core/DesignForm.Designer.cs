@@ -1,6 +1,5 @@
 using DesignCore.Control;
 using DesignCore.Other;
-using DesignCore.Utility;
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
@@ -130,7 +129,7 @@ namespace DesignCore.UI.Core
         /// </summary>
         private void panelDesigner_MouseWheel(object sender, MouseEventArgs e)
         {
-            rulerV.StartValue =(int)DesignCore.Utility.DesignCoreUtility.PixelConvertMillimeter(panelDesigner.VerticalScroll.Value);
+            rulerV.StartValue =(int)DesignCoreUtility.PixelConvertMillimeter(panelDesigner.VerticalScroll.Value);
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using System.ComponentModel;
 using DesignCore.Other;
-using DesignCore.Utility;
 
 namespace DesignCore.UI.Core
 {
@@ -388,7 +387,7 @@ namespace DesignCore.UI.Core
         /// </summary>
         private void panelDesigner_MouseWheel(object sender, MouseEventArgs e)
         {
-            rulerV.StartValue =(int)DesignCore.Utility.DesignCoreUtility.PixelConvertMillimeter(panelDesigner.VerticalScroll.Value);
+            rulerV.StartValue =(int)DesignCoreUtility.PixelConvertMillimeter(panelDesigner.VerticalScroll.Value);
         }
 
         /// <summary>

@@ -4,8 +4,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DesignCore.Control;
 using Utility;
-using DesignCore.Utility;
-using AxWMPLib;
 using DesignCore.Other;
 
 namespace DesignCore.UI.Core

@@ -7,7 +7,6 @@ using DesignCore.Barcode;
 using DesignCore.Barcode.D1;
 using DesignCore.Barcode.D2;
 using DesignCore.Charts;
-using DesignCore.Enum;
 using DesignCore.Other;
 
 namespace DesignCore.UI.Core

@@ -5,8 +5,6 @@ namespace DesignCore.UI.Core
     using System.Windows.Forms;
     using DesignCore.Control;
     using System.Collections.Generic;
-    using AxWMPLib;
-    using WMPLib;
 
     /// <summary>
     /// 绘制对象属性窗体

@@ -868,7 +868,7 @@ namespace DesignCore.UI.DataCheck
         /// <summary>
         /// 打印
         /// </summary>
-        private bool Print(DesignCore.Other.Label _LabelInfo, DesignItems _DesignItemsList, DesignCore.Other.DataSources _DataSourceList)
+        private bool Print(DesignCore.Other.Label _LabelInfo, DesignCore.Other.DesignItems _DesignItemsList, DesignCore.Other.DataSources _DataSourceList)
         {
             //调用打印服务
             DocumentPrint dlg = new DocumentPrint();

@@ -19,10 +19,10 @@ namespace DesignCore.UI.DataCheck
         private Button btnExit;
         private DataGridView dataGridView_DataSource;
         private Button btnOK;
-        private Label label1;
-        private Label label2;
-        private Label label3;
-        private Label label4;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
         public SystemParameterInfoManage _systemParameterInfoManage;
 
         private IContainer components = null;
@@ -48,10 +48,10 @@ namespace DesignCore.UI.DataCheck
             btnExit = new Button();
             dataGridView_DataSource = new DataGridView();
             btnOK = new Button();
-            label1 = new Label();
-            label2 = new Label();
-            label3 = new Label();
-            label4 = new Label();
+            label1 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            label3 = new System.Windows.Forms.Label();
+            label4 = new System.Windows.Forms.Label();
             ((ISupportInitialize)dataGridView_DataSource).BeginInit();
             SuspendLayout();
             // 

@@ -1,0 +1,161 @@
+using System;
+using System.Drawing;
+using System.Runtime.Serialization;
+
+namespace DesignCore.Charts
+{
+    [Serializable]
+    public class Text : ChartBase
+    {
+        private string _textValue = "";
+        private Font _textFont = new Font("宋体", 9F);
+        private enumTextAlignment _alignment = enumTextAlignment.Center;
+        private bool _isSingleLine = true;
+        private bool _isBlackAndWhite = false;
+        private bool _isAutoSize = false;
+        private float _scalingRateX = 1F;
+        private float _scalingRateY = 1F;
+        private bool _isShow = true;
+        private enumTextPosition _showPosition = enumTextPosition.Bottom;
+        private decimal _verticalMove = 0m;
+        private decimal _horizontalMove = 0m;
+        private bool _isCharacterTemplate = false;
+        private string _characterTemplate = "";
+
+        public Text()
+        {
+        }
+
+        public Text(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            _textValue = info.GetString("TextValue");
+            _textFont = (Font)info.GetValue("TextFont", typeof(Font));
+            _alignment = (enumTextAlignment)info.GetValue("Alignment", typeof(enumTextAlignment));
+            _isSingleLine = info.GetBoolean("IsSingleLine");
+            _isBlackAndWhite = info.GetBoolean("IsBlackAndWhite");
+            _isAutoSize = info.GetBoolean("IsAutoSize");
+            _scalingRateX = info.GetSingle("ScalingRateX");
+            _scalingRateY = info.GetSingle("ScalingRateY");
+            _isShow = info.GetBoolean("IsShow");
+            _showPosition = (enumTextPosition)info.GetValue("ShowPosition", typeof(enumTextPosition));
+            _verticalMove = info.GetDecimal("VerticalMove");
+            _horizontalMove = info.GetDecimal("HorizontalMove");
+            _isCharacterTemplate = info.GetBoolean("IsCharacterTemplate");
+            _characterTemplate = info.GetString("CharacterTemplate");
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("TextValue", this.TextValue);
+            info.AddValue("TextFont", this.TextFont);
+            info.AddValue("Alignment", this.Alignment);
+            info.AddValue("IsSingleLine", this.IsSingleLine);
+            info.AddValue("IsBlackAndWhite", this.IsBlackAndWhite);
+            info.AddValue("IsAutoSize", this.IsAutoSize);
+            info.AddValue("ScalingRateX", this.ScalingRateX);
+            info.AddValue("ScalingRateY", this.ScalingRateY);
+            info.AddValue("IsShow", this.IsShow);
+            info.AddValue("ShowPosition", this.ShowPosition);
+            info.AddValue("VerticalMove", this.VerticalMove);
+            info.AddValue("HorizontalMove", this.HorizontalMove);
+            info.AddValue("IsCharacterTemplate", this.IsCharacterTemplate);
+            info.AddValue("CharacterTemplate", this.CharacterTemplate);
+        }
+
+        public string TextValue
+        {
+            get { return _textValue; }
+            set { _textValue = value; }
+        }
+
+        public Font TextFont
+        {
+            get { return _textFont; }
+            set { _textFont = value; }
+        }
+
+        public enumTextAlignment Alignment
+        {
+            get { return _alignment; }
+            set { _alignment = value; }
+        }
+
+        public bool IsSingleLine
+        {
+            get { return _isSingleLine; }
+            set { _isSingleLine = value; }
+        }
+
+        public bool IsBlackAndWhite
+        {
+            get { return _isBlackAndWhite; }
+            set { _isBlackAndWhite = value; }
+        }
+
+        public bool IsAutoSize
+        {
+            get { return _isAutoSize; }
+            set { _isAutoSize = value; }
+        }
+
+        public float ScalingRateX
+        {
+            get { return _scalingRateX; }
+            set { _scalingRateX = value; }
+        }
+
+        public float ScalingRateY
+        {
+            get { return _scalingRateY; }
+            set { _scalingRateY = value; }
+        }
+
+        public bool IsShow
+        {
+            get { return _isShow; }
+            set { _isShow = value; }
+        }
+
+        public enumTextPosition ShowPosition
+        {
+            get { return _showPosition; }
+            set { _showPosition = value; }
+        }
+
+        public decimal VerticalMove
+        {
+            get { return _verticalMove; }
+            set { _verticalMove = value; }
+        }
+
+        public decimal HorizontalMove
+        {
+            get { return _horizontalMove; }
+            set { _horizontalMove = value; }
+        }
+
+        public bool IsCharacterTemplate
+        {
+            get { return _isCharacterTemplate; }
+            set { _isCharacterTemplate = value; }
+        }
+
+        public string CharacterTemplate
+        {
+            get { return _characterTemplate; }
+            set { _characterTemplate = value; }
+        }
+
+        public int VerticalMovePixelValue
+        {
+            get { return DesignCoreUtility.MillimeterConvertPixel(_verticalMove); }
+        }
+
+        public int HorizontalMovePixelValue
+        {
+            get { return DesignCoreUtility.MillimeterConvertPixel(_horizontalMove); }
+        }
+    }
+}
