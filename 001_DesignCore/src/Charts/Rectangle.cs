@@ -93,14 +93,13 @@ namespace DesignCore.Charts
             else
                 ItemDesignGraphicsPath = DesignCoreUtility.CreateRoundRectanglePath(_rectangle, this.RadiusPixelValue);
 
-            g.DrawPath(ItemDesignPen, ItemDesignGraphicsPath);
-            // The fill is painted after the outline, so it covers the inner half of the pen
-            // stroke.
+            // The fill is painted before the outline, so the outline stays visible.
             if (this.IsFill)
             {
                 ItemDesignSolidBrush = new SolidBrush(this.BackColor);
                 g.FillPath(ItemDesignSolidBrush, this.ItemDesignGraphicsPath);
             }
+            g.DrawPath(ItemDesignPen, ItemDesignGraphicsPath);
             // The state is restored before the handles are drawn, so the lock image is drawn
             // unrotated.
             g.Restore(state);
