@@ -1,8 +1,14 @@
 using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.IO;
 using System.Runtime.Serialization;
 
 namespace DesignCore.Charts
 {
+    /// <summary>
+    /// 图片（内嵌、链接文件或数据源文件）
+    /// </summary>
     [Serializable]
     public class Image : ChartBase
     {
@@ -55,6 +61,32 @@ namespace DesignCore.Charts
         {
             get { return _imageObject; }
             set { _imageObject = value; }
+        }
+
+        public override void DesignDraw(Graphics g)
+        {
+            // 内嵌取 ImageObject，链接和数据源取 ImagePath 文件
+            System.Drawing.Image img = _imageObject;
+            if (_imageType != enumImageType.embedType)
+                img = File.Exists(_imagePath) ? System.Drawing.Image.FromFile(_imagePath) : null;
+            // 原始大小：按图片自身分辨率换算成设计像素
+            if (img != null && _adjustWay.Equals("原始大小"))
+            {
+                _rectangle.Width = img.Width / img.HorizontalResolution * Const._Dpi;
+                _rectangle.Height = img.Height / img.VerticalResolution * Const._Dpi;
+            }
+            GraphicsState state = g.Save();
+            g.TranslateTransform(ObjectRotatBase.X, ObjectRotatBase.Y);
+            g.RotateTransform(this.ObjectRadius);
+            g.TranslateTransform(-ObjectRotatBase.X, -ObjectRotatBase.Y);
+            if (img != null)
+                g.DrawImage(img, _rectangle);
+            else if (Const.OutputMode == enumOutputMode.OutputMode_Screen)
+                g.DrawRectangle(Pens.Gray, _rectangle.X, _rectangle.Y, _rectangle.Width, _rectangle.Height);
+            g.Restore(state);
+            if (img != null && img != _imageObject)
+                img.Dispose();
+            DesignDrawControlHandle(g);
         }
     }
 }

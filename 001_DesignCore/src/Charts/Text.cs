@@ -1,9 +1,13 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Runtime.Serialization;
 
 namespace DesignCore.Charts
 {
+    /// <summary>
+    /// 文本对象；也是条码的可读文本设置（CodeBase.TextObject）
+    /// </summary>
     [Serializable]
     public class Text : ChartBase
     {
@@ -43,6 +47,9 @@ namespace DesignCore.Charts
             _horizontalMove = info.GetDecimal("HorizontalMove");
             _isCharacterTemplate = info.GetBoolean("IsCharacterTemplate");
             _characterTemplate = info.GetString("CharacterTemplate");
+            _foreColor = (Color)info.GetValue("ForeColor", typeof(Color));
+            _backColor = (Color)info.GetValue("BackColor", typeof(Color));
+            _isFill = info.GetBoolean("IsFill");
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
@@ -62,6 +69,9 @@ namespace DesignCore.Charts
             info.AddValue("HorizontalMove", this.HorizontalMove);
             info.AddValue("IsCharacterTemplate", this.IsCharacterTemplate);
             info.AddValue("CharacterTemplate", this.CharacterTemplate);
+            info.AddValue("ForeColor", this.ForeColor);
+            info.AddValue("BackColor", this.BackColor);
+            info.AddValue("IsFill", this.IsFill);
         }
 
         public string TextValue
@@ -156,6 +166,55 @@ namespace DesignCore.Charts
         public int HorizontalMovePixelValue
         {
             get { return DesignCoreUtility.MillimeterConvertPixel(_horizontalMove); }
+        }
+
+        public override void DesignDraw(Graphics g)
+        {
+            using (StringFormat sf = new StringFormat())
+            {
+                sf.Alignment = DesignCoreUtility.enumTextAlignmentToStringAlignment(_alignment);
+                if (_isSingleLine)
+                    sf.FormatFlags = StringFormatFlags.NoWrap;
+                // 自动大小：矩形随文本（按缩放比率）改变
+                if (_isAutoSize)
+                {
+                    SizeF size = g.MeasureString(_textValue, _textFont, PointF.Empty, sf);
+                    _rectangle.Width = size.Width * _scalingRateX;
+                    _rectangle.Height = size.Height * _scalingRateY;
+                }
+                GraphicsState state = g.Save();
+                g.TranslateTransform(ObjectRotatBase.X, ObjectRotatBase.Y);
+                g.RotateTransform(this.ObjectRadius);
+                g.TranslateTransform(-ObjectRotatBase.X, -ObjectRotatBase.Y);
+                // 黑白反显：黑底白字；否则按 IsFill 填充背景色
+                if (_isBlackAndWhite)
+                    g.FillRectangle(Brushes.Black, _rectangle);
+                else if (this.IsFill)
+                {
+                    ItemDesignSolidBrush = new SolidBrush(this.BackColor);
+                    g.FillRectangle(ItemDesignSolidBrush, _rectangle);
+                }
+                ItemDesignSolidBrush = new SolidBrush(_isBlackAndWhite ? Color.White : this.ForeColor);
+                // 文本按缩放比率拉伸，在未缩放的矩形内排版
+                g.TranslateTransform(_rectangle.X, _rectangle.Y);
+                g.ScaleTransform(_scalingRateX, _scalingRateY);
+                g.DrawString(_textValue, _textFont, ItemDesignSolidBrush,
+                    new RectangleF(0, 0, _rectangle.Width / _scalingRateX, _rectangle.Height / _scalingRateY), sf);
+                g.Restore(state);
+            }
+            DesignDrawControlHandle(g);
+        }
+
+        /// <summary>
+        /// 拖动控制点改变大小时，文本随矩形缩放
+        /// </summary>
+        public override void MoveHandleTo(PointF point, int handleIndex)
+        {
+            float w = _rectangle.Width / _scalingRateX;
+            float h = _rectangle.Height / _scalingRateY;
+            base.MoveHandleTo(point, handleIndex);
+            _scalingRateX = DesignCoreUtility.CalculateScalingRate(w, _rectangle.Width);
+            _scalingRateY = DesignCoreUtility.CalculateScalingRate(h, _rectangle.Height);
         }
     }
 }
