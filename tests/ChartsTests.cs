@@ -106,8 +106,8 @@ namespace DalveRex.Tests
             item.ImageType = enumImageType.LinkType;
             item.ImagePath = "/nonexistent/picture.png";
             item.AdjustWay = "原始大小";
-            using (Bitmap bmp = Draw(item))
-                Assert.Equal(new SizeF(10, 10), item.Rectangle.Size);
+            Draw(item).Dispose();
+            Assert.Equal(new SizeF(10, 10), item.Rectangle.Size);
         }
 
         [Fact]
