@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace Utility.DataSource
 {
@@ -10,29 +11,69 @@ namespace Utility.DataSource
     {
         private string _connectionString;
 
+        /// <summary>
+        /// 只拼连接串，不连接；端口为空时用默认端口
+        /// </summary>
         public MSSQL_OP(string serverName, string serverPort, string dataBaseName, string userName, string passWord)
         {
-            throw new NotImplementedException();
+            string dataSource = string.IsNullOrEmpty(serverPort) ? serverName : serverName + "," + serverPort;
+            SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
+            builder.DataSource = dataSource;
+            builder.InitialCatalog = dataBaseName;
+            builder.UserID = userName;
+            builder.Password = passWord;
+            _connectionString = builder.ConnectionString;
         }
 
+        /// <summary>
+        /// 能打开连接时为 true，否则 false
+        /// </summary>
         public bool CheckConnection()
         {
-            throw new NotImplementedException();
+            try
+            {
+                using (SqlConnection conn = new SqlConnection(_connectionString))
+                {
+                    conn.Open();
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
 
+        /// <summary>
+        /// 当前数据库的用户表，第 0 列为表名
+        /// </summary>
         public DataTable GetDataTable()
         {
-            throw new NotImplementedException();
+            return Query_dt("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE='BASE TABLE'");
         }
 
+        /// <summary>
+        /// 执行 SQL 并返回结果表；没有结果集时返回空表
+        /// </summary>
         public DataTable Query_dt(string sql)
         {
-            throw new NotImplementedException();
+            DataTable dt = new DataTable();
+            using (SqlConnection conn = new SqlConnection(_connectionString))
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, conn))
+            {
+                da.Fill(dt);
+            }
+            return dt;
         }
 
         public object GetSingle(string sql)
         {
-            throw new NotImplementedException();
+            using (SqlConnection conn = new SqlConnection(_connectionString))
+            using (SqlCommand cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
         }
     }
 
@@ -41,9 +82,12 @@ namespace Utility.DataSource
     /// </summary>
     public static class SqlLocator
     {
+        /// <summary>
+        /// 只给本机的名称，不做网络广播（SqlDataSourceEnumerator 会向 1434 端口广播）
+        /// </summary>
         public static string[] GetLocalSqlServerNamesWithSqlClientFactory()
         {
-            throw new NotImplementedException();
+            return new string[] { Environment.MachineName, "(local)", "127.0.0.1" };
         }
     }
 }

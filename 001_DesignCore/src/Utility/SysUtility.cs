@@ -1,7 +1,10 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Utility
@@ -32,34 +35,78 @@ namespace Utility
             return true;
         }
 
+        /// <summary>
+        /// 十六进制指令文本（如 "01 05 00 01 FF 00"，空格可有可无）转为字节；空文本得到空数组
+        /// </summary>
         public static byte[] strToToHexByte(string hexString)
         {
-            throw new NotImplementedException();
+            hexString = hexString.Replace(" ", "");
+            byte[] returnBytes = new byte[hexString.Length / 2];
+            for (int i = 0; i < returnBytes.Length; i++)
+                returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
+            return returnBytes;
         }
 
+        /// <summary>
+        /// 在 RowPostPaint 中把行号（从 1 起）画在行头
+        /// </summary>
         public static void ShowGridViewRowNumber(DataGridViewRowPostPaintEventArgs e, DataGridView grid)
         {
-            throw new NotImplementedException();
+            Rectangle rectangle = new Rectangle(e.RowBounds.Location.X, e.RowBounds.Location.Y, grid.RowHeadersWidth - 4, e.RowBounds.Height);
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), grid.RowHeadersDefaultCellStyle.Font, rectangle,
+                grid.RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter);
         }
 
+        /// <summary>
+        /// 按列的位置逐行插入 SQL Server 表：INSERT INTO [表] VALUES (@p0,@p1,...)
+        /// </summary>
         public static void InsertDataToServerDB(string connectionString, DataTable dt, string tableName)
         {
-            throw new NotImplementedException();
+            string[] parameterNames = new string[dt.Columns.Count];
+            for (int i = 0; i < parameterNames.Length; i++)
+                parameterNames[i] = "@p" + i;
+            string sql = string.Format("INSERT INTO [{0}] VALUES ({1})", tableName, string.Join(",", parameterNames));
+
+            using (SqlConnection conn = new SqlConnection(connectionString))
+            {
+                conn.Open();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    using (SqlCommand cmd = new SqlCommand(sql, conn))
+                    {
+                        for (int i = 0; i < parameterNames.Length; i++)
+                            cmd.Parameters.AddWithValue(parameterNames[i], dr[i]);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
         }
 
+        /// <summary>
+        /// 去掉 content 中出现在 filterChars 里的每个字符
+        /// </summary>
         public static string ContentFilterChar(string content, string filterChars)
         {
-            throw new NotImplementedException();
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in content)
+                if (filterChars.IndexOf(c) < 0) sb.Append(c);
+            return sb.ToString();
         }
 
+        /// <summary>
+        /// 按分隔符拆分扫描数据，空项不要
+        /// </summary>
         public static string[] GetListsFromContent(string content, char separator)
         {
-            throw new NotImplementedException();
+            return content.Split(new char[] { separator }, StringSplitOptions.RemoveEmptyEntries);
         }
 
+        /// <summary>
+        /// 解析 "yyyy-MM-dd HH:mm:ss.fff" 格式的处理时间
+        /// </summary>
         public static System.DateTime GetDatetime(string value)
         {
-            throw new NotImplementedException();
+            return System.DateTime.ParseExact(value, "yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
     }
 }
