@@ -52,7 +52,8 @@ namespace Utility.DataFile_Transform
                     while (reader.Read())
                     {
                         object[] values = new object[reader.FieldCount];
-                        reader.GetValues(values);
+                        for (int i = 0; i < values.Length; i++)
+                            values[i] = reader.GetValue(i);
                         // 整行为空的行（只有格式的行）不导入
                         if (Array.Exists(values, v => v != null)) rows.Add(values);
                     }
