@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
+using System.Windows.Forms;
+using DesignCore.UI.Core;
 
 namespace DesignCore.Other
 {
@@ -16,7 +18,12 @@ namespace DesignCore.Other
 
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            throw new NotImplementedException();
+            DBSetForm form = new DBSetForm();
+            form.OPType = "Modify";
+            form.DataSource = value as DataSource;
+            if (form.ShowDialog() == DialogResult.OK)
+                return form.DataSource;
+            return value;
         }
     }
 
@@ -32,7 +39,11 @@ namespace DesignCore.Other
 
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            throw new NotImplementedException();
+            SerialNumberSetForm form = new SerialNumberSetForm();
+            form._SerialNumber = value as SerialNumber;
+            if (form.ShowDialog() == DialogResult.OK)
+                return form._SerialNumber;
+            return value;
         }
     }
 
@@ -48,7 +59,14 @@ namespace DesignCore.Other
 
         public override object EditValue(ITypeDescriptorContext context, IServiceProvider provider, object value)
         {
-            throw new NotImplementedException();
+            DesignItemBase item = context == null ? null : context.Instance as DesignItemBase;
+            if (item == null) return value;
+            DesignPropertyForm form = new DesignPropertyForm();
+            form.CurrentDesignItem = item;
+            form.DataSourceList = new DataSources();
+            if (form.ShowDialog() == DialogResult.OK)
+                return item.ItemDateTime;
+            return value;
         }
     }
 }
