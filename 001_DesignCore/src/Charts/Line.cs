@@ -134,11 +134,10 @@ namespace DesignCore.Charts
             {
                 ItemDesignGraphicsPath = new GraphicsPath();
                 ItemDesignGraphicsPath.AddLine(PointStartPixelValue, PointEndPixelValue);
-                // The path is widened two pixels beyond the pen so a click just beside a thin line
-                // still hits it.
+                // The outline is tested with a pen two pixels wider so a click just beside a thin
+                // line still hits it (libgdiplus has no Widen, so IsOutlineVisible, not Widen).
                 ItemDesignPen = new Pen(ForeColor, (float)(PenWidthPixelValue + 2));
-                ItemDesignGraphicsPath.Widen(ItemDesignPen);
-                bool res = ItemDesignGraphicsPath.IsVisible(point);
+                bool res = ItemDesignGraphicsPath.IsOutlineVisible(point, ItemDesignPen);
                 ReleaseItemRegion();
                 return res;
             }

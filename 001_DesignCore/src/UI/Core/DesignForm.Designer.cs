@@ -129,7 +129,7 @@ namespace DesignCore.UI.Core
         /// </summary>
         private void panelDesigner_MouseWheel(object sender, MouseEventArgs e)
         {
-            rulerV.StartValue =(int)DesignCoreUtility.PixelConvertMillimeter(panelDesigner.VerticalScroll.Value);
+            rulerV.StartValue = panelDesigner.VerticalScroll.Value;
         }
 
         /// <summary>
