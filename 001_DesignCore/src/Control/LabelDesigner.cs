@@ -255,10 +255,9 @@ namespace DesignCore.Control
                 if (_currentDesignTool != enumDesignTool.选择)
                     Cursor = Cursors.Cross;
                 else if (_currentSelectedDesignItem != null)
-                {
-                    int handleIndex = _currentSelectedDesignItem.PointInControlHandleRectangle(Point.Truncate(designPoint));
-                    Cursor = _currentSelectedDesignItem.GetControlHandleCursor(handleIndex);
-                }
+                    Cursor = _currentSelectedDesignItem.GetControlHandleCursor(_currentSelectedDesignItem.PointInControlHandleRectangle(Point.Truncate(designPoint)));
+                else
+                    Cursor = Cursors.Default;
                 return;
             }
             _mouseMovePoint = e.Location;
