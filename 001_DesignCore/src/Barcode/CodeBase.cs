@@ -6,6 +6,7 @@ namespace DesignCore.Barcode
     using System.Drawing.Drawing2D;
     using System.Runtime.Serialization;
     using Text = DesignCore.Charts.Text;
+    using ZXing.Common;
 
     /// <summary>
     /// Shared base for the one-dimensional barcode items. It keeps the encoding settings and draws
@@ -1855,6 +1856,114 @@ namespace DesignCore.Barcode
             // 0 or 1; for example, 8 gives "00000000".
             drawCode = drawCode.Replace('0', 'N').Replace('1', 'M');
             return (drawCode.Length <= 0 ? "" : (drawCode = "0".PadLeft(_suppCodeInterval, '0') + drawCode));
+        }
+
+        /// <summary>
+        /// 二维码编码：生成无静区的模块矩阵。内容放不下 sizeHints 所选的尺寸时，去掉这些提示按自动尺寸
+        /// 重新编码（sizeError 不为空时记入 ObjectErrorInfo）；仍无法编码时记录错误并以占位内容编码
+        /// </summary>
+        protected BitMatrix EncodeMatrix(string content, ZXing.BarcodeFormat format, IDictionary<ZXing.EncodeHintType, object> hints, string sizeError, params ZXing.EncodeHintType[] sizeHints)
+        {
+            ZXing.MultiFormatWriter writer = new ZXing.MultiFormatWriter();
+            try
+            {
+                return writer.encode(content, format, 0, 0, hints);
+            }
+            catch (Exception)
+            {
+                foreach (ZXing.EncodeHintType hint in sizeHints)
+                    hints.Remove(hint);
+            }
+            try
+            {
+                BitMatrix matrix = writer.encode(content, format, 0, 0, hints);
+                if (sizeError != "")
+                    ObjectErrorInfo = sizeError;
+                return matrix;
+            }
+            catch (Exception ex)
+            {
+                ObjectErrorInfo = "错误：" + ex.Message;
+                return writer.encode("000000", format, 0, 0, hints);
+            }
+        }
+
+        /// <summary>
+        /// 绘制二维码模块矩阵：模块宽为最小条宽，行高为 rowHeight 个模块宽
+        /// </summary>
+        public virtual void DrawBarCode_Matrix(Graphics g, BitMatrix matrix, int rowHeight, Text textObj)
+        {
+            GraphicsState state = g.Save();
+            g.TranslateTransform(ObjectRotatBase.X, ObjectRotatBase.Y);
+            g.RotateTransform(ObjectRadius);
+            g.TranslateTransform(-ObjectRotatBase.X, -ObjectRotatBase.Y);
+
+            float minW = DesignCoreUtility.MillimeterToPixel(float.Parse(DesignCoreUtility.MinBarWidthList[CurrentMinbarSeq]) * 0.0254f, 3, Const._Dpi);
+            float minH = minW * rowHeight;
+            using (Brush brushB = new SolidBrush(this.ForeColor))
+            {
+                for (int y = 0; y < matrix.Height; y++)
+                {
+                    // 同一行相连的深色模块合成一个矩形，避免模块之间出现细缝
+                    int x = 0;
+                    while (x < matrix.Width)
+                    {
+                        int start = x;
+                        while (x < matrix.Width && matrix[x, y])
+                            x++;
+                        if (x > start)
+                            g.FillRectangle(brushB, this._rectangleBarcode.X + start * minW, this._rectangleBarcode.Y + y * minH, (x - start) * minW, minH);
+                        else
+                            x++;
+                    }
+                }
+            }
+            this._rectangleBarcode.Width = matrix.Width * minW;
+            this._rectangleBarcode.Height = matrix.Height * minH;
+            this._rectangleText = this._rectangleBarcode;
+            this._rectangle = this._rectangleBarcode;
+
+            //绘制Text
+            if (textObj.IsShow)
+            {
+                MeasureFullBarcodeTextSize(g);
+                using (StringFormat sf = new StringFormat())
+                {
+                    sf.FormatFlags = StringFormatFlags.NoClip;
+                    if (textObj.IsFill || textObj.IsBlackAndWhite)
+                        g.FillRectangle(new SolidBrush(textObj.IsBlackAndWhite ? Color.Black : textObj.BackColor), this._rectangleText);
+                    ItemDesignSolidBrush = new SolidBrush(textObj.IsBlackAndWhite ? Color.White : textObj.ForeColor);
+                    if (textObj.Alignment == enumTextAlignment.Fill)
+                        DrawTextInRectangle(g, this._rectangleText, textObj.TextValue, sf, false);
+                    else
+                        g.DrawString(textObj.TextValue, textObj.TextFont, ItemDesignSolidBrush, this._rectangleText, sf);
+                }
+            }
+            g.Restore(state);
+
+            if (Const.OutputMode == enumOutputMode.OutputMode_Screen)
+            {
+                Matrix rotaMatrix = new Matrix();
+                rotaMatrix.RotateAt(ObjectRadius, ObjectRotatBase);
+                CreateControlHandleGraphicsPath(rotaMatrix);
+                CreateItemDashedBox(rotaMatrix);
+
+                if (this.ObjectLock)
+                    g.DrawImage(DesignCore.Properties.Resources.Lock, new PointF(this._rectangle.X, this._rectangle.Y));
+
+                if (this.ObjectErrorInfo.Length > 0)
+                {
+                    Font font = new Font("Arial", 9);
+                    float fontHeight = font.GetHeight(g) + 2;
+                    g.DrawImage(DesignCore.Properties.Resources.Error, new PointF(this._rectangle.X, this._rectangle.Y - fontHeight));
+                    g.DrawString(ObjectErrorInfo, font, new SolidBrush(Color.Red), new PointF(this._rectangle.X + 30, this._rectangle.Y - fontHeight));
+                }
+            }
+
+            if (this.Selected)
+            {
+                DesignControlHandle(g);
+            }
         }
 
         /// <summary>

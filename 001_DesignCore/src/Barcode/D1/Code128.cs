@@ -183,9 +183,9 @@ namespace DesignCore.Barcode.D1
                         // fits it, and a switch symbol is emitted only when the subset changes.
                         List<string> strContent_list = BarcodeUtility.Code128AutoSplit(CodeContent);
                         string tempSplit = strContent_list[0];
-                        // The first run uses C only when it is numeric with at least two digits,
-                        // which matches the start choice made above.
-                        if (Utility.SysUtility.IsNumber(tempSplit) &&(tempSplit.Length>=2))
+                        // The first run uses C only when the start character above chose C (a
+                        // run of four or more digits); a shorter digit run is encoded in B.
+                        if (preBarcodeTYPE == enumBarcodeType.Code128C)
                         {
                             while (tempSplit.Length != 0)
                             {
@@ -348,8 +348,8 @@ namespace DesignCore.Barcode.D1
                 case enumBarcodeType.Code128C:
                 case enumBarcodeType.CodeEAN128C:
                 case enumBarcodeType.药品监管码:
-                    // Subset C needs pairs of digits. An odd length throws instead of setting an
-                    // error message, so callers of Encode must handle the exception.
+                    // Subset C needs pairs of digits. Verification already replaced odd-length
+                    // content with the placeholder, so the throw below is never reached.
                     if ((CodeContent.Length & 1) != 0) throw new Exception("Code128C数据长度必须是偶数位");
 
                     while (CodeContent.Length != 0)

@@ -69,7 +69,7 @@ namespace DesignCore.Barcode.D1
 				text = eanupcVerifyCodeText;
 			}
 
-			string enddigit = text[text.Length - 1].ToString();
+			string enddigit = text[5].ToString();
 			string upceExpnaded = "00000000000";
 			switch (enddigit)
 			{
@@ -97,9 +97,9 @@ namespace DesignCore.Barcode.D1
 			// NumberSystem must be "0" or "1"; any other value leaves the parity pattern empty and
 			// the loop below fails on its first index.
 			if (NumberSystem.Equals ("0"))
-				upcdiverifyfactor = BarcodeUtility.CheckValueEANUPC(text.Substring(0, 6));
+				upcdiverifyfactor = BarcodeUtility.CheckValueEANUPC(upceExpnaded);
 			else if (NumberSystem.Equals ("1"))
-				upcdiverifyfactor = BarcodeUtility.CheckValueEANUPC("1" + text.Substring(0, 6));
+				upcdiverifyfactor = BarcodeUtility.CheckValueEANUPC("1" + upceExpnaded.Substring(1));
 				
 			// The check digit gets no bars of its own; it only selects which parity pattern the
 			// six data digits use.

@@ -1,5 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Runtime.Serialization;
+using ZXing;
+using ZXing.Common;
+using ZXing.PDF417.Internal;
 
 namespace DesignCore.Barcode.D2
 {
@@ -11,8 +16,16 @@ namespace DesignCore.Barcode.D2
         private int _columns = 0;
         private bool _truncateSymbol = false;
 
+        /// <summary>
+        /// 模块矩阵（每个符号行一行），由 Encode 生成
+        /// </summary>
+        private BitMatrix _moduleMatrix;
+
         public PDF417()
         {
+            CodeGuardBar = 0;
+            CurrentMinbarSeq = 3;
+            TextObject.IsShow = false;
         }
 
         public PDF417(SerializationInfo info, StreamingContext context) :
@@ -59,7 +72,41 @@ namespace DesignCore.Barcode.D2
 
         public override bool Encode()
         {
-            throw new NotImplementedException();
+            string codeText = CodeText;
+            ObjectErrorInfo = "";
+            if (codeText == "")
+            {
+                ObjectErrorInfo = "错误：条码内容为空";
+                codeText = "000000";
+            }
+            // 纠错等级 ecl_0-ecl_8 即 0-8；每个符号行生成一行模块，行高 XtoYRatio 在绘制时放大
+            Dictionary<EncodeHintType, object> hints = new Dictionary<EncodeHintType, object>();
+            hints.Add(EncodeHintType.MARGIN, 0);
+            hints.Add(EncodeHintType.CHARACTER_SET, "UTF-8");
+            hints.Add(EncodeHintType.ERROR_CORRECTION, (int)ErrorCorrectionLevel);
+            hints.Add(EncodeHintType.PDF417_ASPECT_RATIO, 1);
+            hints.Add(EncodeHintType.PDF417_COMPACT, TruncateSymbol);
+            if (Columns > 0)
+                hints.Add(EncodeHintType.PDF417_DIMENSIONS, new Dimensions(Columns, Columns, 3, 90));
+            BitMatrix matrix = EncodeMatrix(codeText, BarcodeFormat.PDF_417, hints, "错误：内容超出所选列数，已自动选择列数", EncodeHintType.PDF417_DIMENSIONS);
+            // 行数多于模块列数时编码器把符号旋转了 90 度，这里转回横排
+            if (matrix.Height > matrix.Width)
+            {
+                BitMatrix rotated = matrix;
+                matrix = new BitMatrix(rotated.Height, rotated.Width);
+                for (int x = 0; x < matrix.Width; x++)
+                    for (int y = 0; y < matrix.Height; y++)
+                        matrix[x, y] = rotated[y, rotated.Height - 1 - x];
+            }
+            _moduleMatrix = matrix;
+            CodeEncodeValue = new string('1', _moduleMatrix.Width);
+            return true;
+        }
+
+        public override void DesignDraw(Graphics g)
+        {
+            if (!Encode()) return;
+            DrawBarCode_Matrix(g, _moduleMatrix, XtoYRatio, TextObject);
         }
     }
 }
