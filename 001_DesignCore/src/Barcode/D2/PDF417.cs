@@ -89,8 +89,9 @@ namespace DesignCore.Barcode.D2
             if (Columns > 0)
                 hints.Add(EncodeHintType.PDF417_DIMENSIONS, new Dimensions(Columns, Columns, 3, 90));
             BitMatrix matrix = EncodeMatrix(codeText, BarcodeFormat.PDF_417, hints, "错误：内容超出所选列数，已自动选择列数", EncodeHintType.PDF417_DIMENSIONS);
-            // 行数多于模块列数时编码器把符号旋转了 90 度，这里转回横排
-            if (matrix.Height > matrix.Width)
+            // 行数多于模块列数时编码器把符号旋转了 90 度：此时左上角第 9 个模块是终止符的条，
+            // 而横排时是起始符 "111111110..." 的空，据此转回横排
+            if (matrix[8, 0])
             {
                 BitMatrix rotated = matrix;
                 matrix = new BitMatrix(rotated.Height, rotated.Width);
