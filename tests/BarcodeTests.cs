@@ -25,7 +25,7 @@ namespace DalveRex.Tests
         }
 
         /// <summary>
-        /// 以打印方式画到白底位图上（先画一次得到尺寸），四周留 100 像素静区
+        /// 以打印方式画到白底位图上（先画一次得到尺寸），四周留 100 像素静区；画完恢复屏幕方式
         /// </summary>
         private static Bitmap Print(CodeBase item)
         {
@@ -39,6 +39,7 @@ namespace DalveRex.Tests
                 g.Clear(Color.White);
                 item.DesignDraw(g);
             }
+            Const.OutputMode = enumOutputMode.OutputMode_Screen;
             return bitmap;
         }
 

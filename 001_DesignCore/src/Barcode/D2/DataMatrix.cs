@@ -72,7 +72,7 @@ namespace DesignCore.Barcode.D2
                 hints.Add(EncodeHintType.MIN_SIZE, dimension);
                 hints.Add(EncodeHintType.MAX_SIZE, dimension);
             }
-            _moduleMatrix = EncodeMatrix(codeText, BarcodeFormat.DATA_MATRIX, hints, "错误：内容超出所选尺寸，已自动选择尺寸", EncodeHintType.MIN_SIZE, EncodeHintType.MAX_SIZE);
+            _moduleMatrix = EncodeMatrix(codeText, BarcodeFormat.DATA_MATRIX, hints, "错误：内容无法按所选尺寸编码，已自动选择尺寸", EncodeHintType.MIN_SIZE, EncodeHintType.MAX_SIZE);
             CodeEncodeValue = new string('1', _moduleMatrix.Width);
             return true;
         }

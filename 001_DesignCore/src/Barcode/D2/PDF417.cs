@@ -88,7 +88,7 @@ namespace DesignCore.Barcode.D2
             hints.Add(EncodeHintType.PDF417_COMPACT, TruncateSymbol);
             if (Columns > 0)
                 hints.Add(EncodeHintType.PDF417_DIMENSIONS, new Dimensions(Columns, Columns, 3, 90));
-            BitMatrix matrix = EncodeMatrix(codeText, BarcodeFormat.PDF_417, hints, "错误：内容超出所选列数，已自动选择列数", EncodeHintType.PDF417_DIMENSIONS);
+            BitMatrix matrix = EncodeMatrix(codeText, BarcodeFormat.PDF_417, hints, "错误：内容无法按所选列数编码，已自动选择列数", EncodeHintType.PDF417_DIMENSIONS);
             // 行数多于模块列数时编码器把符号旋转了 90 度：此时左上角第 9 个模块是终止符的条，
             // 而横排时是起始符 "111111110..." 的空，据此转回横排
             if (matrix[8, 0])
