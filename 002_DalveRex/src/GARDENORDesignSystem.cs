@@ -1,7 +1,12 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
+using CustomControls;
 using DesignCore;
+using DesignCore.Control;
+using DesignCore.Other;
+using DesignCore.UI.Core;
 
 namespace DalveRex
 {
@@ -10,6 +15,16 @@ namespace DalveRex
     /// </summary>
     public partial class GARDENORDesignSystem : Form
     {
+        /// <summary>
+        /// 工具箱中的工具（按钮名称即 DesignCoreUtility.GetDesignToolFormName 的名称）
+        /// </summary>
+        private static readonly string[] ToolNames = new string[] {
+            "选择", "Text", "Line", "Rectangle", "Ellipse", "Polygon", "Image",
+            "Code128Auto", "Code128A", "Code128B", "Code128C",
+            "CodeEAN128Auto", "CodeEAN128A", "CodeEAN128B", "CodeEAN128C",
+            "EAN13", "EAN8", "UPCA", "UPCE", "Code39", "Codabar", "ITF25",
+            "药品监管码", "电子监管码", "DataMatrix", "PDF417", "QRCode" };
+
         /// <summary>
         /// 启动参数（模板文件路径或空）
         /// </summary>
@@ -23,11 +38,268 @@ namespace DalveRex
             {
                 Const._Dpi = (int)g.DpiX;
             }
+            foreach (string name in ToolNames)
+            {
+                ToolStripButton button = new ToolStripButton(name);
+                button.Name = name;
+                button.CheckOnClick = false;
+                button.Click += new EventHandler(toolButton_Click);
+                this.toolBox.Items.Add(button);
+            }
+            Const.ToolBoxStatusChange += new EventHandler(Const_ToolBoxStatusChange);
+            ChangeToolBoxStatus();
+        }
+
+        /// <summary>
+        /// 当前活动的设计窗口
+        /// </summary>
+        public DesignForm ActiveDesignForm
+        {
+            get { return this.ActiveMdiChild as DesignForm; }
+        }
+
+        /// <summary>
+        /// 新建标签
+        /// </summary>
+        public DesignForm NewLabel()
+        {
+            DesignForm f = new DesignForm();
+            f.MdiParent = this;
+            f.Text = "新标签" + (this.MdiChildren.Length);
+            DesignCore.Other.Label.PrintDpi = f.labelDesigner1.LabelInfo.Dpi;
+            DesignCoreUtility.NeedChangeMinBar = true;
+            DesignCoreUtility.LoadSysPublicParameter(f.labelDesigner1.LabelInfo);
+            ShowDesignForm(f);
+            return f;
+        }
+
+        private void ShowDesignForm(DesignForm f)
+        {
+            f.labelDesigner1.OnDesignItemDoubleClick += new EventHandler(labelDesigner_OnDesignItemDoubleClick);
+            f.WindowState = FormWindowState.Maximized;
+            f.Show();
+            f.Zoom = ZoomValue;
+            ChangeToolBoxStatus();
+        }
+
+        /// <summary>
+        /// 按当前设计窗口刷新工具箱、菜单状态
+        /// </summary>
+        private void ChangeToolBoxStatus()
+        {
+            DesignForm f = ActiveDesignForm;
+            bool hasDesign = f != null && !f.IsDisposed;
+            enumDesignTool tool = hasDesign ? f.labelDesigner1.CurrentDesignTool : enumDesignTool.选择;
+            foreach (ToolStripItem item in this.toolBox.Items)
+            {
+                ToolStripButton button = item as ToolStripButton;
+                if (button == null) continue;
+                button.Enabled = hasDesign;
+                button.Checked = hasDesign && DesignCoreUtility.GetDesignToolFormName(button.Name) == tool;
+            }
+            this.menuEdit.Enabled = hasDesign;
+            this.cbxZoom.Enabled = hasDesign;
+        }
+
+        private void Const_ToolBoxStatusChange(object sender, EventArgs e)
+        {
+            ChangeToolBoxStatus();
+        }
+
+        private void GARDENORDesignSystem_MdiChildActivate(object sender, EventArgs e)
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f != null) this.cbxZoom.Text = ((int)Math.Round(f.Zoom * 100)).ToString() + "%";
+            ChangeToolBoxStatus();
+        }
+
+        private void toolButton_Click(object sender, EventArgs e)
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f == null) return;
+            f.labelDesigner1.CurrentDesignTool = DesignCoreUtility.GetDesignToolFormName(((ToolStripItem)sender).Name);
+            ChangeToolBoxStatus();
+        }
+
+        private void menuNewLabel_Click(object sender, EventArgs e)
+        {
+            NewLabel();
+        }
+
+        /// <summary>
+        /// 打开打印模板文件
+        /// </summary>
+        public DesignForm OpenTemplate(string filePath)
+        {
+            DesignForm f = new DesignForm();
+            f.MdiParent = this;
+            DesignCoreUtility.OpenPrintingTemplate(filePath, f);
+            DesignCoreUtility.NeedChangeMinBar = true;
+            f.Text = filePath;
+            ShowDesignForm(f);
+            return f;
+        }
+
+        /// <summary>
+        /// 保存当前标签；路径为空时另存为
+        /// </summary>
+        public void SaveTemplate(string filePath)
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f == null) return;
+            LabelDesigner ld = f.labelDesigner1;
+            if (string.IsNullOrEmpty(filePath))
+            {
+                SaveFileDialog sfd = new SaveFileDialog();
+                sfd.Filter = TemplateFilter;
+                if (sfd.ShowDialog(this) != DialogResult.OK) return;
+                filePath = sfd.FileName;
+            }
+            PrintingTemplate template = new PrintingTemplate();
+            template.DesignItems = ld.DesignItemsList;
+            template.Label = ld.LabelInfo;
+            template.DataSourceList = ld.DataSourceList;
+            ld.LabelInfo.PrintingTemplateFilePath = filePath;
+            DesignCoreUtility.SavePrintingTemplate(filePath, template);
+            f.Text = filePath;
+        }
+
+        private const string TemplateFilter = "打印模板(*.lab)|*.lab|所有文件(*.*)|*.*";
+
+        private void GARDENORDesignSystem_Shown(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(_startupArgument) && File.Exists(_startupArgument))
+                OpenTemplate(_startupArgument);
+        }
+
+        private void menuOpen_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = TemplateFilter;
+            if (ofd.ShowDialog(this) == DialogResult.OK)
+                OpenTemplate(ofd.FileName);
+        }
+
+        private void menuSave_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) SaveTemplate(ActiveDesignForm.labelDesigner1.LabelInfo.PrintingTemplateFilePath);
+        }
+
+        private void menuSaveAs_Click(object sender, EventArgs e)
+        {
+            SaveTemplate(null);
+        }
+
+        /// <summary>
+        /// 数据记录前后翻
+        /// </summary>
+        public void MoveDataRecord(int step)
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f == null) return;
+            _currentDataIndex = Math.Max(0, _currentDataIndex + step);
+            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(f.labelDesigner1.DesignItemsList, _currentDataIndex);
+            f.labelDesigner1.Invalidate();
+        }
+
+        private int _currentDataIndex = 0;
+
+        private void menuRecordBack_Click(object sender, EventArgs e)
+        {
+            MoveDataRecord(-1);
+        }
+
+        private void menuRecordForward_Click(object sender, EventArgs e)
+        {
+            MoveDataRecord(1);
         }
 
         private void menuExit_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// 打开当前选中对象的属性窗口
+        /// </summary>
+        public void ShowItemProperty()
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f == null || f.labelDesigner1.CurrentSelectedDesignItem == null) return;
+            LabelDesigner ld = f.labelDesigner1;
+            DesignPropertyForm p = new DesignPropertyForm();
+            p.CurrentDesignItem = ld.CurrentSelectedDesignItem;
+            p.DataSourceList = ld.DataSourceList;
+            if (p.ShowDialog(this) == DialogResult.OK)
+            {
+                ld.Invalidate();
+            }
+        }
+
+        private void labelDesigner_OnDesignItemDoubleClick(object sender, EventArgs e)
+        {
+            ShowItemProperty();
+        }
+
+        private void menuProperty_Click(object sender, EventArgs e)
+        {
+            ShowItemProperty();
+        }
+
+        private void menuCopy_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) ActiveDesignForm.labelDesigner1.Copy();
+        }
+
+        private void menuPaste_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) ActiveDesignForm.labelDesigner1.Paste();
+        }
+
+        private void menuDelete_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) ActiveDesignForm.labelDesigner1.DeleteSelectedItems();
+        }
+
+        /// <summary>
+        /// 缩放比例（下拉框中的百分数）
+        /// </summary>
+        private float ZoomValue
+        {
+            get
+            {
+                float percent;
+                if (!float.TryParse(this.cbxZoom.Text.Replace("%", ""), out percent) || percent <= 0) percent = 100;
+                return percent / 100f;
+            }
+        }
+
+        private void cbxZoom_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) ActiveDesignForm.Zoom = ZoomValue;
+        }
+
+        private void menuColor_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm == null) return;
+            frmColor fc = frmColor.frmColorBuild;
+            Point p = this.PointToScreen(new Point(this.ClientSize.Width / 2, this.menuStrip1.Bottom));
+            fc.X = p.X;
+            fc.Y = p.Y;
+            fc.SelectedColor -= new SelectedColorEventHandler(frmColor_SelectedColor);
+            fc.SelectedColor += new SelectedColorEventHandler(frmColor_SelectedColor);
+            fc.Show();
+        }
+
+        /// <summary>
+        /// 选中的颜色用于当前选中对象
+        /// </summary>
+        private void frmColor_SelectedColor(Color color)
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f == null || f.labelDesigner1.CurrentSelectedDesignItem == null) return;
+            f.labelDesigner1.CurrentSelectedDesignItem.ForeColor = color;
+            f.labelDesigner1.Invalidate();
         }
     }
 }
