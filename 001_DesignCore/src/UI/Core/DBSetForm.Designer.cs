@@ -506,6 +506,7 @@ namespace DesignCore.UI.Core
             this.cbxSeparatorType.Size = new System.Drawing.Size(142, 20);
             this.cbxSeparatorType.TabIndex = 13;
             this.cbxSeparatorType.TextChanged += new System.EventHandler(this.cbxSeparatorType_TextChanged);
+            this.cbxSeparatorType.SelectedIndexChanged += new System.EventHandler(this.cbxSeparatorType_TextChanged); // Mono 的下拉列表选择不引发 TextChanged
             // 
             // label12
             // 

@@ -51,9 +51,9 @@ namespace DesignCore.UI.Core
             // 
             // lvDataSource
             // 
-            lvDataSource.Columns.Add("名称", 160);
+            lvDataSource.Columns.Add("名称", 180);
             lvDataSource.Columns.Add("类型", 60);
-            lvDataSource.Columns.Add("文件/服务器", 170);
+            lvDataSource.Columns.Add("文件/服务器", 150);
             lvDataSource.Columns.Add("表", 80);
             lvDataSource.FullRowSelect = true;
             lvDataSource.HideSelection = false;
