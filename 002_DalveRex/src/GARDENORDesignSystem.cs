@@ -48,6 +48,21 @@ namespace DalveRex
             }
             Const.ToolBoxStatusChange += new EventHandler(Const_ToolBoxStatusChange);
             ChangeToolBoxStatus();
+            InitSystemParameterInfo();
+        }
+
+        /// <summary>
+        /// 新机器上 _info.sys 为空：保存默认参数，并给管理数据库端口一个默认值
+        /// </summary>
+        private static void InitSystemParameterInfo()
+        {
+            SystemParameterInfoManage p = null;
+            DesignCoreUtility.LoadSystemParameterInfo(ref p);
+            if (string.IsNullOrEmpty(p.SysDataSourceParameter.DBServerPort))
+            {
+                p.SysDataSourceParameter.DBServerPort = "1433";
+                DesignCoreUtility.SaveSystemParameterInfo(p);
+            }
         }
 
         /// <summary>

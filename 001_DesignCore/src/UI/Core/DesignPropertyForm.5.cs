@@ -686,6 +686,7 @@ namespace DesignCore.UI.Core
             this.cbx_TimeFormat.Size = new System.Drawing.Size(285, 20);
             this.cbx_TimeFormat.TabIndex = 29;
             this.cbx_TimeFormat.TextChanged += new System.EventHandler(this.cbx_TimeFormat_TextChanged);
+            this.cbx_TimeFormat.SelectedIndexChanged += new System.EventHandler(this.cbx_TimeFormat_TextChanged); // Mono 的下拉列表选择不引发 TextChanged
             // 
             // label101
             // 
@@ -721,6 +722,7 @@ namespace DesignCore.UI.Core
             this.cbx_DateFormat.Size = new System.Drawing.Size(285, 20);
             this.cbx_DateFormat.TabIndex = 27;
             this.cbx_DateFormat.TextChanged += new System.EventHandler(this.cbx_DateFormat_TextChanged);
+            this.cbx_DateFormat.SelectedIndexChanged += new System.EventHandler(this.cbx_DateFormat_TextChanged); // Mono 的下拉列表选择不引发 TextChanged
             // 
             // txt_DateTimeValue
             // 

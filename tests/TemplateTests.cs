@@ -1,0 +1,134 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using DalveRex;
+using DesignCore;
+using DesignCore.Control;
+using DesignCore.Other;
+using DesignCore.UI.Core;
+using Xunit;
+
+namespace DalveRex.Tests
+{
+    public class TemplateTests
+    {
+        [Fact]
+        public void SavedTemplateOpensAgainWhenTheProgramStartsWithItsPath()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "dalverex-" + Guid.NewGuid().ToString("N") + ".lab");
+            GARDENORDesignSystem main = new GARDENORDesignSystem(string.Empty);
+            main.Show();
+            try
+            {
+                LabelDesigner ld = main.NewLabel().labelDesigner1;
+                new DesignCoreUtility().DesignDraw(ld, new RectangleF(30, 40, 120, 30), "Text");
+                DesignCore.Charts.Text text = (DesignCore.Charts.Text)ld.DesignItemsList[0];
+                text.DataSourceType = enumDataSourceType.SerialData;
+                text.ItemSerialNumber.SNDataContent = "0123456789";
+                text.ItemSerialNumber.SNCurrentValue = "7";
+                text.ItemDateTime.DateFormat = "yyyy-MM-dd(2015-01-30)";
+                ld.LabelInfo.LabelWidth = 80;
+                ld.LabelInfo.LabelRow = 2;
+                ld.DataSourceList.Add(new DataSource { DataSourceName = "货品", DataSourceType = "Text", Separator = "," });
+                main.SaveTemplate(path);
+            }
+            finally
+            {
+                main.Close();
+            }
+
+            GARDENORDesignSystem again = new GARDENORDesignSystem(path);
+            again.Show();
+            Application.DoEvents();
+            try
+            {
+                DesignForm f = again.ActiveDesignForm;
+                Assert.NotNull(f);
+                Assert.Equal(path, f.Text);
+                LabelDesigner ld = f.labelDesigner1;
+                DesignCore.Charts.Text text = Assert.IsType<DesignCore.Charts.Text>(Assert.Single(ld.DesignItemsList));
+                Assert.Equal(new RectangleF(30, 40, 120, 30), text.Rectangle);
+                Assert.Equal(enumDataSourceType.SerialData, text.DataSourceType);
+                Assert.Equal("7", text.ItemSerialNumber.SNCurrentValue);
+                Assert.Equal("yyyy-MM-dd(2015-01-30)", text.ItemDateTime.DateFormat);
+                Assert.Equal(80f, ld.LabelInfo.LabelWidth);
+                Assert.Equal(2, ld.LabelInfo.LabelRow);
+                Assert.Equal(path, ld.LabelInfo.PrintingTemplateFilePath);
+                Assert.Equal("货品", Assert.Single(ld.DataSourceList).DataSourceName);
+            }
+            finally
+            {
+                again.Close();
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void PrintingASerialNumberUsesItsAlphabetAndTheCustomDateCode()
+        {
+            string xml = Application.StartupPath + "\\_DateFormatDefine.xml";
+            DateFormatDefine define = new DateFormatDefine();
+            define.ReadData();
+            define.ds.Tables["DateMain"].Rows.Add("9", "批次码");
+            define.ds.Tables["Year"].Rows.Add("9", System.DateTime.Now.Year.ToString(), "Y");
+            define.ds.Tables["Month"].Rows.Add("9", System.DateTime.Now.Month.ToString(), "M");
+            define.ds.Tables["Day"].Rows.Add("9", System.DateTime.Now.Day.ToString(), "D");
+            define.SaveData();
+
+            DesignCore.Charts.Text text = new DesignCore.Charts.Text();
+            text.DataSourceType = enumDataSourceType.SerialData;
+            SerialNumber sn = text.ItemSerialNumber;
+            sn.SNDataContent = "AB";
+            sn.SNCurrentValue = "B";
+            sn.SNEndValue = "BAA";
+            sn.SNLength = 3;
+            sn.SNFillCharacter = "A";
+            sn.SNPrefix = "P-";
+            sn.SNDateFormat = "自定义";
+            sn.SNUserDefinedDateFormat = "批次码";
+            DesignItems items = new DesignItems();
+            items.Add(text);
+
+            Const.OutputMode = enumOutputMode.OutputMode_Print;
+            try
+            {
+                using (Bitmap bmp = new Bitmap(200, 100))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    string printed = "";
+                    for (int i = 0; i < 4; i++)
+                    {
+                        items.DesignDraw(g, i != 2);
+                        printed += text.TextValue + " ";
+                    }
+                    // The third label is a copy (no new data); the counter counts B, BA, BB in base 2.
+                    Assert.Equal("P-YMDAAB P-YMDABA P-YMDABA P-YMDABB ", printed);
+                }
+            }
+            finally
+            {
+                Const.OutputMode = enumOutputMode.OutputMode_Screen;
+                File.Delete(xml.Replace('\\', Path.DirectorySeparatorChar));
+            }
+        }
+
+        [Fact]
+        public void AMissingSettingsFileGivesTheDefaultsAndTheMainWindowSeedsThePort()
+        {
+            string file = Path.Combine(Application.StartupPath, "_info.sys");
+            File.Delete(file);
+
+            SystemParameterInfoManage p = null;
+            DesignCoreUtility.LoadSystemParameterInfo(ref p);
+            Assert.Equal("RS232串口扫描设备", p.ScanerType);
+            Assert.Equal(2000, p.IPPoint);
+
+            new GARDENORDesignSystem(string.Empty).Dispose();
+            p = null;
+            DesignCoreUtility.LoadSystemParameterInfo(ref p);
+            Assert.Equal("1433", p.SysDataSourceParameter.DBServerPort);
+            File.Delete(file);
+        }
+    }
+}
