@@ -131,6 +131,8 @@ namespace DalveRex.Tests
             {
                 Assert.True(DesignCoreUtility.DesignItemsDBSourceChangeAnalyse(designer.DesignItemsList, list));
                 DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(designer.DesignItemsList, 2);
+                // Printing starts with no item selected (DocumentPrint's BeginPrint).
+                designer.DesignItemsList.ClearItemSelected();
                 using (Bitmap bmp = new Bitmap(120, 40))
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
