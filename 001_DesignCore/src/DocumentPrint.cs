@@ -239,6 +239,8 @@ namespace DesignCore
         /// <param name="e"></param>
         void _PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
         {
+            // Mono ignores Cancel in QueryPageSettings; cancelling the page stops the job there too.
+            if (Const.StopPrint) { e.Cancel = true; return; }
             for (int j = 0; j < LabelInfo.LabelRow; j++)
             {
                 for (int i = 0; i < LabelInfo.LabelColumn; i++)

@@ -21,6 +21,9 @@ namespace DalveRex
             this.menuOpen = new System.Windows.Forms.ToolStripMenuItem();
             this.menuSave = new System.Windows.Forms.ToolStripMenuItem();
             this.menuSaveAs = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuPrint = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuPrintView = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStopPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.menuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuEdit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuProperty = new System.Windows.Forms.ToolStripMenuItem();
@@ -57,6 +60,9 @@ namespace DalveRex
             this.menuOpen,
             this.menuSave,
             this.menuSaveAs,
+            this.menuPrint,
+            this.menuPrintView,
+            this.menuStopPrint,
             this.menuExit});
             this.menuFile.Name = "menuFile";
             this.menuFile.Text = "文件(&F)";
@@ -87,6 +93,25 @@ namespace DalveRex
             this.menuSaveAs.Name = "menuSaveAs";
             this.menuSaveAs.Text = "另存为(&A)...";
             this.menuSaveAs.Click += new System.EventHandler(this.menuSaveAs_Click);
+            // 
+            // menuPrint
+            // 
+            this.menuPrint.Name = "menuPrint";
+            this.menuPrint.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
+            this.menuPrint.Text = "打印(&P)...";
+            this.menuPrint.Click += new System.EventHandler(this.menuPrint_Click);
+            // 
+            // menuPrintView
+            // 
+            this.menuPrintView.Name = "menuPrintView";
+            this.menuPrintView.Text = "打印预览(&V)...";
+            this.menuPrintView.Click += new System.EventHandler(this.menuPrintView_Click);
+            // 
+            // menuStopPrint
+            // 
+            this.menuStopPrint.Name = "menuStopPrint";
+            this.menuStopPrint.Text = "停止打印(&T)";
+            this.menuStopPrint.Click += new System.EventHandler(this.menuStopPrint_Click);
             // 
             // menuExit
             // 
@@ -226,6 +251,9 @@ namespace DalveRex
         private System.Windows.Forms.ToolStripMenuItem menuOpen;
         private System.Windows.Forms.ToolStripMenuItem menuSave;
         private System.Windows.Forms.ToolStripMenuItem menuSaveAs;
+        private System.Windows.Forms.ToolStripMenuItem menuPrint;
+        private System.Windows.Forms.ToolStripMenuItem menuPrintView;
+        private System.Windows.Forms.ToolStripMenuItem menuStopPrint;
         private System.Windows.Forms.ToolStripMenuItem menuExit;
         private System.Windows.Forms.ToolStripMenuItem menuEdit;
         private System.Windows.Forms.ToolStripMenuItem menuProperty;

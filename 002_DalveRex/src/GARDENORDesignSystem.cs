@@ -229,6 +229,21 @@ namespace DalveRex
             MoveDataRecord(1);
         }
 
+        private void menuPrint_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) ActiveDesignForm.Print();
+        }
+
+        private void menuPrintView_Click(object sender, EventArgs e)
+        {
+            if (ActiveDesignForm != null) ActiveDesignForm.PrintView();
+        }
+
+        private void menuStopPrint_Click(object sender, EventArgs e)
+        {
+            Const.StopPrint = true;
+        }
+
         private void menuExit_Click(object sender, EventArgs e)
         {
             Close();

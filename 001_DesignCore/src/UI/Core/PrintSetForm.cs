@@ -112,6 +112,15 @@ namespace DesignCore.UI.Core
             return Math.Max(nud.Minimum, Math.Min(nud.Maximum, value));
         }
 
+        /// <summary>
+        /// 读取数值框中输入的值（Mono 的数值框在失去焦点时不一定确认输入）
+        /// </summary>
+        private static decimal ReadNumber(NumericUpDown nud)
+        {
+            decimal value;
+            return decimal.TryParse(nud.Text, out value) ? InRange(nud, value) : nud.Value;
+        }
+
         private void PrintSetForm_Load(object sender, EventArgs e)
         {
             foreach (string printer in PrinterSettings.InstalledPrinters)
@@ -142,24 +151,24 @@ namespace DesignCore.UI.Core
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            LabelInfo.PaperWidth = (float)nudPaperWidth.Value;
-            LabelInfo.PaperHeight = (float)nudPaperHeight.Value;
-            LabelInfo.LabelWidth = (float)nudLabelWidth.Value;
-            LabelInfo.LabelHeight = (float)nudLabelHeight.Value;
-            LabelInfo.LabelRow = (int)nudLabelRow.Value;
-            LabelInfo.LabelColumn = (int)nudLabelColumn.Value;
-            LabelInfo.LabelLeft = (float)nudLabelLeft.Value;
-            LabelInfo.LabelTop = (float)nudLabelTop.Value;
-            LabelInfo.LabelInterval_V = (float)nudLabelInterval_V.Value;
-            LabelInfo.LabelInterval_H = (float)nudLabelInterval_H.Value;
+            LabelInfo.PaperWidth = (float)ReadNumber(nudPaperWidth);
+            LabelInfo.PaperHeight = (float)ReadNumber(nudPaperHeight);
+            LabelInfo.LabelWidth = (float)ReadNumber(nudLabelWidth);
+            LabelInfo.LabelHeight = (float)ReadNumber(nudLabelHeight);
+            LabelInfo.LabelRow = (int)ReadNumber(nudLabelRow);
+            LabelInfo.LabelColumn = (int)ReadNumber(nudLabelColumn);
+            LabelInfo.LabelLeft = (float)ReadNumber(nudLabelLeft);
+            LabelInfo.LabelTop = (float)ReadNumber(nudLabelTop);
+            LabelInfo.LabelInterval_V = (float)ReadNumber(nudLabelInterval_V);
+            LabelInfo.LabelInterval_H = (float)ReadNumber(nudLabelInterval_H);
             LabelInfo.PrinterName = cbxPrinterName.Text;
             LabelInfo.IsColorPrint = chkColorPrint.Checked;
-            LabelInfo.printCopiesQty = (int)nudCopiesQty.Value;
-            LabelInfo.printSequenceQty = (int)nudSequenceQty.Value;
+            LabelInfo.printCopiesQty = (int)ReadNumber(nudCopiesQty);
+            LabelInfo.printSequenceQty = (int)ReadNumber(nudSequenceQty);
             LabelInfo.isUseDataSource = chkUseDataSource.Checked;
             LabelInfo.isPrintAllData = chkPrintAllData.Checked;
-            LabelInfo.printStartNo = (int)nudStartNo.Value;
-            LabelInfo.printEndNo = (int)nudEndNo.Value;
+            LabelInfo.printStartNo = (int)ReadNumber(nudStartNo);
+            LabelInfo.printEndNo = (int)ReadNumber(nudEndNo);
             //从起始记录开始打印
             if (LabelInfo.isUseDataSource && DesignItemsList != null)
                 DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(DesignItemsList, LabelInfo.isPrintAllData ? 1 : LabelInfo.printStartNo);

@@ -1,0 +1,138 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DesignCore;
+using DesignCore.Control;
+using DesignCore.Other;
+using Xunit;
+
+namespace DalveRex.Tests
+{
+    public class PrintTests
+    {
+        /// <summary>
+        /// Where the PDF queue (stubs/Printer/start.sh) writes its jobs.
+        /// </summary>
+        private const string PdfOut = "/var/spool/cups-pdf/out";
+
+        private static string Run(string file, string args)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo(file, args);
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            using (Process p = Process.Start(psi))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output;
+            }
+        }
+
+        [Fact]
+        public void ADataDrivenJobPrintsEachRecordCopiesTimesOverTheSheetsPages()
+        {
+            string dataFile = Path.GetTempFileName();
+            File.WriteAllText(dataFile, "name\nALPHA\nBRAVO\nCHARLIE\nDELTA\n", Encoding.UTF8);
+            LabelDesigner ld = new LabelDesigner();
+            ld.DataSourceList.Add(new DataSource
+            {
+                DataSourceName = "names",
+                DataSourceType = "Text",
+                DataSourceFilePath = dataFile,
+                Separator = ",",
+                IsFirstRowColumnName = true,
+                IsUse = true
+            });
+            new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 200, 40), "Text");
+            DesignCore.Charts.Text text = (DesignCore.Charts.Text)ld.DesignItemsList[0];
+            text.TextFont = new Font("DejaVu Sans", 14F);
+            text.DataSourceType = enumDataSourceType.DatabaseData;
+            text.ItemDataSource = ld.DataSourceList[0].Clone() as DataSource;
+            text.ItemDataSource.UseDataSourceColumn = "name";
+
+            DesignCore.Other.Label label = ld.LabelInfo;
+            label.PrinterName = "PDF";
+            label.PaperWidth = 120;
+            label.PaperHeight = 60;
+            label.LabelWidth = 60;
+            label.LabelHeight = 30;
+            label.LabelRow = 2;
+            label.LabelColumn = 2;
+            label.isUseDataSource = true;
+            label.printStartNo = 2;
+            label.printEndNo = 4;
+            label.printCopiesQty = 2;
+            // Records 2 to 4, two copies each: 6 labels, 4 to a sheet.
+            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, label.printStartNo);
+
+            string[] before = Directory.GetFiles(PdfOut);
+            DocumentPrint dp = new DocumentPrint();
+            dp.LabelInfo = label;
+            dp.DesignItemsList = ld.DesignItemsList;
+            dp.DataSourceList = ld.DataSourceList;
+            dp.IsOpenPrintSetForm = false;
+            Assert.True(dp.Print());
+
+            string pdf = WaitForPdf(before);
+            Assert.Contains("Pages:           2", Run("pdfinfo", pdf));
+            string[] pages = Run("pdftotext", "-layout " + pdf + " -").Split('\f');
+            Assert.Equal(new[] { "BRAVO", "BRAVO", "CHARLIE", "CHARLIE" }, Words(pages[0]));
+            Assert.Equal(new[] { "DELTA", "DELTA" }, Words(pages[1]));
+            File.Delete(dataFile);
+        }
+
+        [Fact]
+        public void StopPrintingEndsALongJobEarly()
+        {
+            LabelDesigner ld = new LabelDesigner();
+            new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 200, 40), "Text");
+            DesignCore.Other.Label label = ld.LabelInfo;
+            label.PrinterName = "PDF";
+            label.printCopiesQty = 20000;
+
+            string[] before = Directory.GetFiles(PdfOut);
+            DocumentPrint dp = new DocumentPrint();
+            dp.LabelInfo = label;
+            dp.DesignItemsList = ld.DesignItemsList;
+            dp.DataSourceList = ld.DataSourceList;
+            dp.IsOpenPrintSetForm = false;
+            Assert.True(dp.Print());
+            Thread.Sleep(300);
+            Const.StopPrint = true;
+
+            string pdf = WaitForPdf(before);
+            string info = Run("pdfinfo", pdf);
+            File.Delete(pdf);
+            int pages = int.Parse(info.Split('\n').First(l => l.StartsWith("Pages:")).Substring(6).Trim());
+            Assert.InRange(pages, 1, 19999);
+        }
+
+        /// <summary>
+        /// The first new PDF the queue writes after the files listed in before.
+        /// </summary>
+        private static string WaitForPdf(string[] before)
+        {
+            string pdf = null;
+            for (int i = 0; i < 300 && pdf == null; i++)
+            {
+                Thread.Sleep(100);
+                pdf = Directory.GetFiles(PdfOut, "*.pdf").Except(before).FirstOrDefault(f => new FileInfo(f).Length > 0);
+            }
+            Assert.NotNull(pdf);
+            // cups-pdf writes the file while the job runs; it is done when the queue is empty.
+            for (int i = 0; i < 600 && Run("lpstat", "-o PDF").Trim().Length > 0; i++)
+                Thread.Sleep(100);
+            return pdf;
+        }
+
+        private static string[] Words(string page)
+        {
+            return page.Split(new[] { ' ', '\n', '\r' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+    }
+}
