@@ -115,7 +115,7 @@ namespace SqlServerStandIn
             var csb = new NpgsqlConnectionStringBuilder
             {
                 Host = settings.PgHost, Port = settings.PgPort, Username = userName, Password = password,
-                Database = database, SearchPath = "dbo,public", ApplicationName = "sqlserver-standin", Timeout = 15,
+                Database = database, SearchPath = "dbo,public", ApplicationName = "sqlserver-standin", Timeout = 15, IncludeErrorDetail = true,
             };
             pgConnString = csb.ConnectionString;
             loginDatabase = database;

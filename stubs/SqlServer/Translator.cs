@@ -21,8 +21,12 @@ namespace SqlServerStandIn
     {
         static readonly ConcurrentDictionary<string, Catalog> cache = new ConcurrentDictionary<string, Catalog>();
 
-        public readonly Dictionary<string, List<string>> Names = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
-        public readonly Dictionary<string, (string name, char kind, bool returnsVoid)> Routines = new Dictionary<string, (string, char, bool)>(StringComparer.OrdinalIgnoreCase);
+        public Dictionary<string, List<string>> Names = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+        Dictionary<string, HashSet<string>> owners = new Dictionary<string, HashSet<string>>();   // column spelling -> its tables
+        HashSet<string> scope;                                                                    // tables the statement names
+        readonly HashSet<string> relations = new HashSet<string>();                               // table and view spellings
+        public bool IsTable(string spelling) => relations.Contains(spelling);
+        public Dictionary<string, (string name, char kind, bool returnsVoid)> Routines = new Dictionary<string, (string, char, bool)>(StringComparer.OrdinalIgnoreCase);
         public readonly HashSet<string> Reserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public readonly HashSet<string> Keywords = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
@@ -37,10 +41,10 @@ namespace SqlServerStandIn
             const string sql = @"
 select 'n', nspname::text, ' ', false from pg_namespace where nspname in ('dbo','public')
 union all
-select 'n', c.relname::text, ' ', false from pg_class c join pg_namespace n on n.oid = c.relnamespace
+select 't', c.relname::text, ' ', false from pg_class c join pg_namespace n on n.oid = c.relnamespace
  where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p','f')
 union all
-select 'n', a.attname::text, ' ', false from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
+select 'c', a.attname::text, c.relname::text, false from pg_attribute a join pg_class c on c.oid = a.attrelid join pg_namespace n on n.oid = c.relnamespace
  where n.nspname in ('dbo','public') and c.relkind in ('r','v','m','p','f') and a.attnum > 0 and not a.attisdropped
 union all
 select 'r', p.proname::text, p.prokind::text, p.prorettype = 'void'::regtype from pg_proc p join pg_namespace n on n.oid = p.pronamespace
@@ -53,18 +57,47 @@ select 'k', word::text, catcode::text, false from pg_get_keywords()";
                 {
                     string what = r.GetString(0), name = r.GetString(1), kind = r.GetString(2);
                     if (what == "k") { cat.Keywords.Add(name); if (kind == "R") cat.Reserved.Add(name); continue; }
+                    if (what == "t") cat.relations.Add(name);
                     if (what == "r") cat.Routines[name] = (name, kind[0], r.GetBoolean(3));
+                    if (what == "c")
+                    {
+                        if (!cat.owners.TryGetValue(name, out var owner)) cat.owners[name] = owner = new HashSet<string>();
+                        owner.Add(kind);
+                    }
                     if (!cat.Names.TryGetValue(name, out var list)) cat.Names[name] = list = new List<string>();
                     if (!list.Contains(name)) list.Add(name);
                 }
             return cat;
         }
 
-        /// <summary>The catalog spelling of a name, preferring the exact spelling when several differ only in case.</summary>
+        /// <summary>The same keywords but no names: CREATE/ALTER statements keep their names as written.</summary>
+        public Catalog WithoutNames()
+        {
+            var c = (Catalog)MemberwiseClone();
+            c.Names = new Dictionary<string, List<string>>();
+            c.Routines = new Dictionary<string, (string, char, bool)>();
+            return c;
+        }
+
+        /// <summary>The same catalog, preferring the columns of the tables a statement names.</summary>
+        public Catalog Scoped(IEnumerable<string> tables)
+        {
+            var c = (Catalog)MemberwiseClone();
+            c.scope = new HashSet<string>(tables);
+            return c;
+        }
+
+        /// <summary>The catalog spelling of a name. When several differ only in case: a column of a table
+        /// the statement names (the exact spelling first), else the exact spelling, else the first.</summary>
         public string Find(string name)
         {
             if (!Names.TryGetValue(name, out var list)) return null;
-            return list.Contains(name) ? name : list[0];
+            if (list.Count == 1) return list[0];
+            string inScope = null;
+            if (scope != null)
+                foreach (var spelling in list)
+                    if (owners.TryGetValue(spelling, out var owner) && owner.Overlaps(scope) && (inScope == null || spelling == name)) inScope = spelling;
+            return inScope ?? (list.Contains(name) ? name : list[0]);
         }
     }
 
@@ -98,11 +131,17 @@ select 'k', word::text, catcode::text, false from pg_get_keywords()";
                     if (!(depth == 0 && toks[i].IsOp(";"))) continue;
                 }
                 var stmt = toks.GetRange(start, i - start);
+                var tables = new List<string>();
+                foreach (var t in stmt)
+                    if ((t.Kind == TK.Ident || t.Kind == TK.Quoted) && cat.Find(t.Text) is string rel && cat.IsTable(rel)) tables.Add(rel);
+                var scoped = cat.Scoped(tables);
                 int first = stmt.FindIndex(t => t.Significant);
                 if (first >= 0 && (stmt[first].Is("exec") || stmt[first].Is("execute")))
-                    Exec(stmt, first, cat, sb);
+                    Exec(stmt, first, scoped, sb);
+                else if (first >= 0 && (stmt[first].Is("create") || stmt[first].Is("alter")))
+                    Render(stmt, 0, stmt.Count, cat.WithoutNames(), sb);
                 else
-                    Render(stmt, 0, stmt.Count, cat, sb);
+                    Render(stmt, 0, stmt.Count, scoped, sb);
                 if (i < toks.Count) sb.Append(';');
                 start = i + 1;
             }

@@ -202,10 +202,13 @@ namespace SqlServerStandIn
             }
 
             long rows = 0;
+            var values = new object[cols.Length];
             while (r.Read())
             {
+                // the whole row is read before any of it is written, so a failure leaves the stream intact
+                for (int i = 0; i < cols.Length; i++) values[i] = r.IsDBNull(i) ? null : Read(r, i, cols[i]);
                 w.Byte(0xD1);
-                for (int i = 0; i < cols.Length; i++) Value(w, cols[i], r.IsDBNull(i) ? null : Read(r, i, cols[i]));
+                for (int i = 0; i < cols.Length; i++) Value(w, cols[i], values[i]);
                 rows++;
                 w.MaybeFlush();
             }
@@ -261,6 +264,8 @@ namespace SqlServerStandIn
                     object v;
                     try { v = r.GetValue(i); } catch (Exception) { v = r.GetFieldValue<string>(i); }
                     return v is string s ? s : Convert.ToString(v, CultureInfo.InvariantCulture);
+                case Kind.Time: return r.GetFieldValue<TimeSpan>(i);
+                case Kind.Guid: return r.GetGuid(i);
                 default: return r.GetValue(i);
             }
         }

@@ -89,7 +89,8 @@ class Check
 
                 var tables = new DataTable();
                 new SqlDataAdapter("select name from sysobjects where xtype='U' order by name", c).Fill(tables);
-                Expect("table list", string.Join(",", Array.ConvertAll(tables.Select(), r => r[0].ToString())).Contains("Code,PrintContent,TempPrintContent"), true);
+                var names = Array.ConvertAll(tables.Select(), r => r[0].ToString());
+                Expect("table list", Array.IndexOf(names, "Code") >= 0 && Array.IndexOf(names, "PrintContent") >= 0 && Array.IndexOf(names, "TempPrintContent") >= 0 && Array.IndexOf(names, "sysobjects") < 0, true);
 
                 try { new SqlCommand("select * from NoSuchTable", c).ExecuteScalar(); Expect("error", "no error", "SqlException"); }
                 catch (SqlException ex) { Expect("error number for a missing table", ex.Number, 208); }
