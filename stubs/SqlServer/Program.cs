@@ -7,7 +7,6 @@
 // Start it with start.sh; settings are in settings.conf.
 // ============================================================================================
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -147,8 +146,6 @@ namespace SqlServerStandIn
         readonly byte type;
         byte[] buf = new byte[8192];
         int len;
-        public bool AnySent => sentBytes > 0 || len > 0;
-        long sentBytes;
 
         public TdsWriter(TdsChannel ch, byte type = TdsChannel.TabularResult) { channel = ch; this.type = type; }
 
@@ -178,11 +175,10 @@ namespace SqlServerStandIn
             if (len < max * 4) return;
             int whole = len / max * max;
             channel.Send(type, buf, 0, whole, false);
-            sentBytes += whole;
             Buffer.BlockCopy(buf, whole, buf, 0, len - whole);
             len -= whole;
         }
 
-        public void Finish() { channel.Send(type, buf, 0, len, true); sentBytes += len; len = 0; }
+        public void Finish() { channel.Send(type, buf, 0, len, true); len = 0; }
     }
 }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Net.Sockets;
 using System.Text;
 using Npgsql;
@@ -49,8 +50,8 @@ namespace SqlServerStandIn
                     {
                         case TdsChannel.PreLogin: PreLogin(); break;
                         case TdsChannel.Login7: if (!Login(payload)) return; break;
-                        case TdsChannel.SqlBatch: Batch(payload, (status & 0x18) != 0); break;
-                        case TdsChannel.Rpc: RpcRequest(payload, (status & 0x18) != 0); break;
+                        case TdsChannel.SqlBatch: Batch(payload); break;
+                        case TdsChannel.Rpc: RpcRequest(payload); break;
                         case TdsChannel.Attention:
                             var w = new TdsWriter(ch); Done(w, TokDone, DoneAttn, 0, 0); w.Finish(); break;
                         default:
@@ -181,7 +182,7 @@ namespace SqlServerStandIn
         }
 
         // ---------------------------------------------------------------- SQL batch (2.2.6.7)
-        void Batch(byte[] p, bool reset)
+        void Batch(byte[] p)
         {
             int pos = SkipAllHeaders(p);
             string sql = Encoding.Unicode.GetString(p, pos, p.Length - pos);
@@ -196,7 +197,7 @@ namespace SqlServerStandIn
         // ---------------------------------------------------------------- RPC (2.2.6.6)
         const int ProcIdExecuteSql = 10;
 
-        void RpcRequest(byte[] p, bool reset)
+        void RpcRequest(byte[] p)
         {
             var w = new TdsWriter(ch);
             WriteResetAck(w);
@@ -228,9 +229,8 @@ namespace SqlServerStandIn
                     if (args.Count == 0 || !(args[0].value is string stmt)) { Error(w, 201, 16, "Procedure or function 'sp_executesql' expects parameter '@statement', which was not supplied."); status = DoneError; }
                     else
                     {
-                        var pars = new List<NpgsqlParameter>();
-                        for (int i = 2; i < args.Count; i++) pars.Add(ToNpgsql(args[i].name, args[i].value));
-                        if (!Execute(w, stmt, pars, true)) status = DoneError;
+                        var values = args.GetRange(Math.Min(2, args.Count), Math.Max(0, args.Count - 2));
+                        if (!Execute(w, stmt, values, true)) status = DoneError;
                     }
                 }
                 else if (procName.EndsWith("sp_reset_connection", StringComparison.OrdinalIgnoreCase))
@@ -245,22 +245,47 @@ namespace SqlServerStandIn
             w.Finish();
         }
 
-        static NpgsqlParameter ToNpgsql(string name, object value)
+        static NpgsqlParameter ToNpgsql(string name, object value, bool untyped = false)
         {
             name = name.TrimStart('@');
             // Text is sent untyped, so PostgreSQL converts it as SQL Server would convert an nvarchar
-            // parameter (e.g. compared with an int column).
-            if (value is string || value == null)
-                return new NpgsqlParameter(name, NpgsqlDbType.Unknown) { Value = value ?? DBNull.Value };
+            // parameter (e.g. compared with an int column). With untyped, every value goes as text.
+            if (value is string || value == null || untyped)
+                return new NpgsqlParameter(name, NpgsqlDbType.Unknown) { Value = value == null ? DBNull.Value : (object)AsText(value) };
             return new NpgsqlParameter(name, value);
+        }
+
+        static string AsText(object v)
+        {
+            switch (v)
+            {
+                case string s: return s;
+                case DateTime d: return d.ToString("yyyy-MM-dd HH:mm:ss.fffffff", CultureInfo.InvariantCulture);
+                case DateTimeOffset o: return o.ToString("yyyy-MM-dd HH:mm:ss.fffffffzzz", CultureInfo.InvariantCulture);
+                case TimeSpan t: return t.ToString("c", CultureInfo.InvariantCulture);
+                case bool b: return b ? "true" : "false";
+                case byte[] bytes: return "\\x" + Convert.ToHexString(bytes);
+                case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
+                default: return v.ToString();
+            }
         }
 
         // ---------------------------------------------------------------- running statements
         /// <summary>Translates and runs a T-SQL batch, writing its result sets; returns false on error.</summary>
-        bool Execute(TdsWriter w, string tsql, List<NpgsqlParameter> pars, bool inProc)
+        bool Execute(TdsWriter w, string tsql, List<(string name, object value)> pars, bool inProc)
         {
-            var catalog = Catalog.For(pg);
-            for (int attempt = 0; ; attempt++)
+            Catalog catalog;
+            try
+            {
+                if (pg.State != ConnectionState.Open) { pg.Dispose(); pg = new NpgsqlConnection(pgConnString); pg.Open(); }
+                catalog = Catalog.For(pg);
+            }
+            catch (Exception ex) when (ex is NpgsqlException || ex is InvalidOperationException)
+            {
+                return Fail(w, 50000, "PostgreSQL behind the stand-in is not reachable: " + ex.Message, inProc);
+            }
+            bool untyped = false, refreshed = false;
+            while (true)
             {
                 string sql;
                 bool ddl;
@@ -270,10 +295,9 @@ namespace SqlServerStandIn
                 bool wrote = false;
                 try
                 {
-                    if (pg.State != ConnectionState.Open) { pg.Dispose(); pg = new NpgsqlConnection(pgConnString); pg.Open(); }
                     using (var cmd = new NpgsqlCommand(sql, pg))
                     {
-                        if (pars != null) foreach (var p in pars) cmd.Parameters.Add(p.Clone());
+                        if (pars != null) foreach (var p in pars) cmd.Parameters.Add(ToNpgsql(p.name, p.value, untyped));
                         using (var reader = cmd.ExecuteReader())
                         {
                             do
@@ -293,9 +317,15 @@ namespace SqlServerStandIn
                 }
                 catch (PostgresException ex)
                 {
-                    if (!wrote && attempt == 0 && (ex.SqlState == "42P01" || ex.SqlState == "42703" || ex.SqlState == "42883"))
+                    if (!wrote && !refreshed && (ex.SqlState == "42P01" || ex.SqlState == "42703" || ex.SqlState == "42883"))
                     {
-                        Catalog.Invalidate(pg); catalog = Catalog.For(pg);  // an object made outside the stand-in
+                        refreshed = true;                                   // perhaps an object made outside the stand-in
+                        Catalog.Invalidate(pg); catalog = Catalog.For(pg);
+                        continue;
+                    }
+                    if (!wrote && !untyped && pars != null && pars.Count > 0 && (ex.SqlState == "42883" || ex.SqlState == "42804"))
+                    {
+                        untyped = true;                                     // SQL Server would convert: let PostgreSQL infer the types
                         continue;
                     }
                     if (ddl) Catalog.Invalidate(pg);

@@ -86,6 +86,10 @@ class Check
                 Expect("column SKU keeps its case", pc.Columns[3].ColumnName, "SKU");
                 Expect("包装数量 (by position)", pc.Rows.Count > 0 ? pc.Rows[0]["包装数量"] : null, 12);
                 Expect("系统编号 is int", pc.Columns["系统编号"].DataType.Name, "Int32");
+                var all = new DataTable();
+                new SqlDataAdapter("select * from dbo.PrintContent where GoodsName like '%gadget " + tag + "%'", c).Fill(all);
+                Expect("select * from dbo.PrintContent ... like", all.Rows.Count == 1 ? all.Rows[0]["GoodsName"] : all.Rows.Count, "Gadget " + tag);
+                Expect("PrintContent columns in order", all.Columns.Count == 24 && all.Columns[0].ColumnName == "AutoID" && all.Columns[23].ColumnName == "Custom10", true);
 
                 var tables = new DataTable();
                 new SqlDataAdapter("select name from sysobjects where xtype='U' order by name", c).Fill(tables);
