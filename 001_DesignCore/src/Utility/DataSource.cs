@@ -49,7 +49,7 @@ namespace Utility.DataSource
         /// </summary>
         public DataTable GetDataTable()
         {
-            return Query_dt("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_TYPE='BASE TABLE'");
+            return Query_dt("select name from sysobjects where xtype='U' order by name");
         }
 
         /// <summary>
