@@ -32,6 +32,7 @@ namespace DalveRex
             this.menuDelete = new System.Windows.Forms.ToolStripMenuItem();
             this.menuColor = new System.Windows.Forms.ToolStripMenuItem();
             this.menuData = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuDataSource = new System.Windows.Forms.ToolStripMenuItem();
             this.menuRecordBack = new System.Windows.Forms.ToolStripMenuItem();
             this.menuRecordForward = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
@@ -163,10 +164,17 @@ namespace DalveRex
             // menuData
             // 
             this.menuData.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuDataSource,
             this.menuRecordBack,
             this.menuRecordForward});
             this.menuData.Name = "menuData";
             this.menuData.Text = "数据(&D)";
+            // 
+            // menuDataSource
+            // 
+            this.menuDataSource.Name = "menuDataSource";
+            this.menuDataSource.Text = "数据源(&S)...";
+            this.menuDataSource.Click += new System.EventHandler(this.menuDataSource_Click);
             // 
             // menuRecordBack
             // 
@@ -262,6 +270,7 @@ namespace DalveRex
         private System.Windows.Forms.ToolStripMenuItem menuDelete;
         private System.Windows.Forms.ToolStripMenuItem menuColor;
         private System.Windows.Forms.ToolStripMenuItem menuData;
+        private System.Windows.Forms.ToolStripMenuItem menuDataSource;
         private System.Windows.Forms.ToolStripMenuItem menuRecordBack;
         private System.Windows.Forms.ToolStripMenuItem menuRecordForward;
         private System.Windows.Forms.ToolStrip toolStrip1;

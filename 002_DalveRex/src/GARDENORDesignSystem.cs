@@ -206,18 +206,43 @@ namespace DalveRex
         }
 
         /// <summary>
-        /// 数据记录前后翻
+        /// 管理当前标签的数据源，之后按数据源重新关联对象
+        /// </summary>
+        private void menuDataSource_Click(object sender, EventArgs e)
+        {
+            DesignForm f = ActiveDesignForm;
+            if (f == null) return;
+            LabelDesigner ld = f.labelDesigner1;
+            DBSourceForm form = new DBSourceForm();
+            form.DataSourceList = ld.DataSourceList;
+            form.ShowDialog(this);
+            DesignCoreUtility.DesignItemsDBSourceChangeAnalyse(ld.DesignItemsList, ld.DataSourceList);
+            ld.Invalidate();
+        }
+
+        /// <summary>
+        /// 数据记录前后翻：画布显示第 n 条记录
         /// </summary>
         public void MoveDataRecord(int step)
         {
             DesignForm f = ActiveDesignForm;
             if (f == null) return;
-            _currentDataIndex = Math.Max(0, _currentDataIndex + step);
-            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(f.labelDesigner1.DesignItemsList, _currentDataIndex);
-            f.labelDesigner1.Invalidate();
+            LabelDesigner ld = f.labelDesigner1;
+            if (Const.CurrentLabelDataSourcesList.Tables.Count == 0)
+                DesignCoreUtility.GetDataSources(ld.DataSourceList);
+            _currentDataIndex = Math.Max(1, _currentDataIndex + step);
+            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, _currentDataIndex);
+            //取出该记录的数据（绘制时取数后会前进一条，所以再设回）
+            using (Bitmap bmp = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                ld.DesignItemsList.DesignDraw(g, true);
+            }
+            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, _currentDataIndex);
+            ld.Invalidate();
         }
 
-        private int _currentDataIndex = 0;
+        private int _currentDataIndex = 1;
 
         private void menuRecordBack_Click(object sender, EventArgs e)
         {
