@@ -18,9 +18,9 @@ namespace DalveRex.Tests
         /// <summary>
         /// Where the PDF queue (stubs/Printer/start.sh) writes its jobs.
         /// </summary>
-        private const string PdfOut = "/var/spool/cups-pdf/out";
+        internal const string PdfOut = "/var/spool/cups-pdf/out";
 
-        private static string Run(string file, string args)
+        internal static string Run(string file, string args)
         {
             ProcessStartInfo psi = new ProcessStartInfo(file, args);
             psi.UseShellExecute = false;
@@ -115,7 +115,7 @@ namespace DalveRex.Tests
         /// <summary>
         /// The first new PDF the queue writes after the files listed in before.
         /// </summary>
-        private static string WaitForPdf(string[] before)
+        internal static string WaitForPdf(string[] before)
         {
             string pdf = null;
             for (int i = 0; i < 300 && pdf == null; i++)

@@ -14,7 +14,7 @@ namespace DalveRex.Tests
     /// </summary>
     public class SqlServerSourceTests
     {
-        internal const string Server = "127.0.0.1", Port = "14330", Database = "GTS", User = "sa", Password = "GtsStandIn2024";
+        internal const string Server = "127.0.0.1", Port = "1433", Database = "GTS", User = "sa", Password = "GtsStandIn2024";
 
         [Fact]
         public void AnMssqlSourceReadsItsTableThroughSqlClient()

@@ -35,6 +35,11 @@ namespace DalveRex
             this.menuDataSource = new System.Windows.Forms.ToolStripMenuItem();
             this.menuRecordBack = new System.Windows.Forms.ToolStripMenuItem();
             this.menuRecordForward = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuApp = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAppDBSet = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAppImport = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAppMassPrint = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuAppTemplate = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.lblZoom = new System.Windows.Forms.ToolStripLabel();
             this.cbxZoom = new System.Windows.Forms.ToolStripComboBox();
@@ -48,7 +53,8 @@ namespace DalveRex
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuFile,
             this.menuEdit,
-            this.menuData});
+            this.menuData,
+            this.menuApp});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 25);
@@ -188,6 +194,40 @@ namespace DalveRex
             this.menuRecordForward.Text = "下一条记录";
             this.menuRecordForward.Click += new System.EventHandler(this.menuRecordForward_Click);
             // 
+            // menuApp
+            // 
+            this.menuApp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuAppDBSet,
+            this.menuAppImport,
+            this.menuAppMassPrint,
+            this.menuAppTemplate});
+            this.menuApp.Name = "menuApp";
+            this.menuApp.Text = "应用管理(&A)";
+            // 
+            // menuAppDBSet
+            // 
+            this.menuAppDBSet.Name = "menuAppDBSet";
+            this.menuAppDBSet.Text = "数据库连接(&D)...";
+            this.menuAppDBSet.Click += new System.EventHandler(this.menuAppDBSet_Click);
+            // 
+            // menuAppImport
+            // 
+            this.menuAppImport.Name = "menuAppImport";
+            this.menuAppImport.Text = "导入打印内容(&I)...";
+            this.menuAppImport.Click += new System.EventHandler(this.menuAppImport_Click);
+            // 
+            // menuAppMassPrint
+            // 
+            this.menuAppMassPrint.Name = "menuAppMassPrint";
+            this.menuAppMassPrint.Text = "批量打印(&P)...";
+            this.menuAppMassPrint.Click += new System.EventHandler(this.menuAppMassPrint_Click);
+            // 
+            // menuAppTemplate
+            // 
+            this.menuAppTemplate.Name = "menuAppTemplate";
+            this.menuAppTemplate.Text = "应用打印模板(&T)...";
+            this.menuAppTemplate.Click += new System.EventHandler(this.menuAppTemplate_Click);
+            // 
             // toolStrip1
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -273,6 +313,11 @@ namespace DalveRex
         private System.Windows.Forms.ToolStripMenuItem menuDataSource;
         private System.Windows.Forms.ToolStripMenuItem menuRecordBack;
         private System.Windows.Forms.ToolStripMenuItem menuRecordForward;
+        private System.Windows.Forms.ToolStripMenuItem menuApp;
+        private System.Windows.Forms.ToolStripMenuItem menuAppDBSet;
+        private System.Windows.Forms.ToolStripMenuItem menuAppImport;
+        private System.Windows.Forms.ToolStripMenuItem menuAppMassPrint;
+        private System.Windows.Forms.ToolStripMenuItem menuAppTemplate;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel lblZoom;
         private System.Windows.Forms.ToolStripComboBox cbxZoom;

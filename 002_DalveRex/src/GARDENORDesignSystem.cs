@@ -269,6 +269,35 @@ namespace DalveRex
             Const.StopPrint = true;
         }
 
+        private void menuAppDBSet_Click(object sender, EventArgs e)
+        {
+            new DesignCore.UI.ApplicationManagement.DBSetForm().ShowDialog(this);
+        }
+
+        private void menuAppImport_Click(object sender, EventArgs e)
+        {
+            new DesignCore.UI.ApplicationManagement.ImportManage().ShowDialog(this);
+        }
+
+        private void menuAppMassPrint_Click(object sender, EventArgs e)
+        {
+            new DesignCore.UI.ApplicationManagement.PrintByDBContent_Mass().ShowDialog(this);
+        }
+
+        /// <summary>
+        /// 设置批量打印使用的打印模板
+        /// </summary>
+        private void menuAppTemplate_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = TemplateFilter;
+            if (ofd.ShowDialog(this) != DialogResult.OK) return;
+            SystemParameterInfoManage p = null;
+            DesignCoreUtility.LoadSystemParameterInfo(ref p);
+            p.AppPrintTempletPath = ofd.FileName;
+            DesignCoreUtility.SaveSystemParameterInfo(p);
+        }
+
         private void menuExit_Click(object sender, EventArgs e)
         {
             Close();

@@ -17,7 +17,7 @@ namespace SqlServerStandIn
     sealed class Settings
     {
         public string Listen = "127.0.0.1";
-        public int Port = 14330;
+        public int Port = 1433;
         public string PgHost = "127.0.0.1";
         public int PgPort = 5432;
         public string Database = "GTS";

@@ -14,7 +14,7 @@ setting() { # setting NAME DEFAULT
   v="$(sed -n "s/^[[:space:]]*$1[[:space:]]*=[[:space:]]*//p" "$SETTINGS" | tail -n 1 | tr -d '\r')"
   echo "${v:-$2}"
 }
-LISTEN="$(setting LISTEN 127.0.0.1)"; PORT="$(setting PORT 14330)"
+LISTEN="$(setting LISTEN 127.0.0.1)"; PORT="$(setting PORT 1433)"
 SA_USER="$(setting SA_USER sa)"; SA_PASSWORD="$(setting SA_PASSWORD GtsStandIn2024)"
 DATABASE="$(setting DATABASE GTS)"; PG_HOST="$(setting PG_HOST 127.0.0.1)"; PG_PORT="$(setting PG_PORT 5432)"
 

@@ -101,14 +101,46 @@ namespace DesignCore.Control
             Const.OnToolBoxStatusChange(this);
         }
 
+        /// <summary>
+        /// 以外部数据表作为打印数据源（唯一使用中的数据源）
+        /// </summary>
         public void SetPrintDBSource(string dataSourceName, DataTable dt)
         {
-            throw new NotImplementedException();
+            DataSource ds = DataSourceList.Find(t => t.DataSourceName == dataSourceName);
+            if (ds == null)
+            {
+                ds = new DataSource();
+                ds.DataSourceName = dataSourceName;
+                DataSourceList.Add(ds);
+            }
+            DataSourceList.SetDataSourceForUseNot();
+            ds.IsUse = true;
+            ds.TotalCount = dt.Rows.Count;
+            ds.DataSourceColumnsList.Clear();
+            foreach (DataColumn column in dt.Columns)
+                ds.DataSourceColumnsList[column.ColumnName] = dt.Rows.Count > 0 ? dt.Rows[0][column].ToString() : "";
+
+            dt.TableName = dataSourceName;
+            Const.CurrentLabelDataSourcesList = new DataSet();
+            Const.CurrentLabelDataSourcesList.Tables.Add(dt);
         }
 
+        /// <summary>
+        /// 对象名称与数据源的列名相同时，对象取该列的数据
+        /// </summary>
         public void AutoSetItemsDBSourceRelevanceForItemName(string dataSourceName)
         {
-            throw new NotImplementedException();
+            DataSource ds = DataSourceList.Find(t => t.DataSourceName == dataSourceName);
+            if (ds == null) return;
+            foreach (DesignItemBase item in DesignItemsList)
+            {
+                if (!ds.DataSourceColumnsList.ContainsKey(item.ObjectName)) continue;
+                DataSource itemSource = ds.Clone() as DataSource;
+                itemSource.UseDataSourceColumn = item.ObjectName;
+                itemSource.CurrentDataIndex = 1;
+                item.ItemDataSource = itemSource;
+                item.DataSourceType = enumDataSourceType.DatabaseData;
+            }
         }
 
         /// <summary>

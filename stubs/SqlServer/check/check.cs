@@ -18,7 +18,7 @@ class Check
 
     static int Main(string[] args)
     {
-        string cs = args.Length > 0 ? args[0] : "Data Source=127.0.0.1,14330;Initial Catalog=GTS;User ID=sa;Password=GtsStandIn2024;";
+        string cs = args.Length > 0 ? args[0] : "Data Source=127.0.0.1,1433;Initial Catalog=GTS;User ID=sa;Password=GtsStandIn2024;";
         string tag = "chk" + Guid.NewGuid().ToString("N").Substring(0, 10);
         try
         {
