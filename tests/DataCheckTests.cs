@@ -310,12 +310,44 @@ namespace DalveRex.Tests
             SystemParameterInfoManage info = Settings("数据唯一");
             info.CodeRepeatCount = codeRepeatCount;
             info.ScanIntervalTime = scanIntervalTime;
+            lock (AxWindowsMediaPlayer.PlayedUrls) AxWindowsMediaPlayer.PlayedUrls.Clear();
             DataCheckForm form = Open(info);
             try
             {
                 Scan(form, "A001", "B001", "A001", "A001");
                 Assert.Equal(ok, string.Join(" ", Codes(form, "_OPDataSource")));
                 Assert.Equal(repeat, string.Join(" ", Codes(form, "_ReCodeDataSource")));
+                // Each repeat code plays the repeat sound.
+                Assert.Equal(Array.ConvertAll(Codes(form, "_ReCodeDataSource"), c => "recode.wav"), AxWindowsMediaPlayer.PlayedUrls.ToArray());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void UniqueDataAgainstTheCodeDatabaseAcceptsACodeOnceAndRejectsUnknownCodes()
+        {
+            string code = "DC" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Utility.DataSource.MSSQL_OP db = new Utility.DataSource.MSSQL_OP(SqlServerSourceTests.Server, SqlServerSourceTests.Port,
+                SqlServerSourceTests.Database, SqlServerSourceTests.User, SqlServerSourceTests.Password);
+            db.Query_dt("insert into Code (Data1) values ('" + code + "')");
+
+            SystemParameterInfoManage info = Settings("数据唯一");
+            info.HasVerifyDataSource = true;
+            info.CodeRepeatCount = 1;
+            lock (AxWindowsMediaPlayer.PlayedUrls) AxWindowsMediaPlayer.PlayedUrls.Clear();
+            DataCheckForm form = Open(info);
+            try
+            {
+                // Start connects to the check database this way before scanning begins.
+                typeof(DataCheckForm).GetField("_MSSQL_OPObject", Private).SetValue(form, db);
+                Scan(form, code, code, "UNKNOWN-" + code);
+                Assert.Equal(new[] { code }, Codes(form, "_OPDataSource"));
+                Assert.Equal(new[] { code }, Codes(form, "_ReCodeDataSource"));
+                Assert.Equal(new[] { "UNKNOWN-" + code }, Codes(form, "_ErrorCodeDataSource"));
+                Assert.Equal(new[] { "recode.wav", "error.wav" }, AxWindowsMediaPlayer.PlayedUrls.ToArray());
             }
             finally
             {

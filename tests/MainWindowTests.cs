@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DalveRex;
@@ -46,6 +47,34 @@ namespace DalveRex.Tests
             }
             finally
             {
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void DataCheckOpensAsAMaximisedChildOfTheMainWindow()
+        {
+            GARDENORDesignSystem main = new GARDENORDesignSystem(string.Empty);
+            main.Show();
+            // The station asks for its check parameters when it opens (and reports the serial
+            // scanner it cannot open here); the user closes those dialogs.
+            EventHandler closeDialog = (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                    if (!(open is GARDENORDesignSystem) && !(open is DesignCore.UI.DataCheck.DataCheckForm)) open.Close();
+            };
+            Application.Idle += closeDialog;
+            try
+            {
+                DesignCore.UI.DataCheck.DataCheckForm f = main.OpenDataCheck();
+                Application.DoEvents();
+                Assert.Same(main, f.MdiParent);
+                Assert.Equal(FormWindowState.Maximized, f.WindowState);
+                Assert.Same(f, main.ActiveMdiChild);
+            }
+            finally
+            {
+                Application.Idle -= closeDialog;
                 main.Close();
             }
         }

@@ -40,6 +40,8 @@ namespace DalveRex
             this.menuAppImport = new System.Windows.Forms.ToolStripMenuItem();
             this.menuAppMassPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.menuAppTemplate = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuCheck = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuDataCheck = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.lblZoom = new System.Windows.Forms.ToolStripLabel();
             this.cbxZoom = new System.Windows.Forms.ToolStripComboBox();
@@ -54,7 +56,8 @@ namespace DalveRex
             this.menuFile,
             this.menuEdit,
             this.menuData,
-            this.menuApp});
+            this.menuApp,
+            this.menuCheck});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1024, 25);
@@ -228,6 +231,19 @@ namespace DalveRex
             this.menuAppTemplate.Text = "应用打印模板(&T)...";
             this.menuAppTemplate.Click += new System.EventHandler(this.menuAppTemplate_Click);
             // 
+            // menuCheck
+            // 
+            this.menuCheck.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menuDataCheck});
+            this.menuCheck.Name = "menuCheck";
+            this.menuCheck.Text = "数据检查(&C)";
+            // 
+            // menuDataCheck
+            // 
+            this.menuDataCheck.Name = "menuDataCheck";
+            this.menuDataCheck.Text = "条码数据检查(&B)";
+            this.menuDataCheck.Click += new System.EventHandler(this.menuDataCheck_Click);
+            // 
             // toolStrip1
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -318,6 +334,8 @@ namespace DalveRex
         private System.Windows.Forms.ToolStripMenuItem menuAppImport;
         private System.Windows.Forms.ToolStripMenuItem menuAppMassPrint;
         private System.Windows.Forms.ToolStripMenuItem menuAppTemplate;
+        private System.Windows.Forms.ToolStripMenuItem menuCheck;
+        private System.Windows.Forms.ToolStripMenuItem menuDataCheck;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel lblZoom;
         private System.Windows.Forms.ToolStripComboBox cbxZoom;

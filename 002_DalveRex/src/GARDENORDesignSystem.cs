@@ -298,6 +298,22 @@ namespace DalveRex
             DesignCoreUtility.SaveSystemParameterInfo(p);
         }
 
+        /// <summary>
+        /// 打开条码数据检查窗口
+        /// </summary>
+        public DesignCore.UI.DataCheck.DataCheckForm OpenDataCheck()
+        {
+            DesignCore.UI.DataCheck.DataCheckForm f = new DesignCore.UI.DataCheck.DataCheckForm();
+            f.MdiParent = this;
+            f.Show();
+            return f;
+        }
+
+        private void menuDataCheck_Click(object sender, EventArgs e)
+        {
+            OpenDataCheck();
+        }
+
         private void menuExit_Click(object sender, EventArgs e)
         {
             Close();

@@ -64,6 +64,7 @@ namespace AxWMPLib
             public void play()
             {
                 lock (PlayedUrls) PlayedUrls.Add(_owner.URL);
+                Console.WriteLine("AxWindowsMediaPlayer (stand-in): play " + _owner.URL);
                 _owner.IsPlaying = true;
             }
 

@@ -136,6 +136,8 @@ namespace DesignCore.UI.DataCheck
                 _OPDataSource.Columns.Add("数据列1");
             if (!_OPDataSource.Columns.Contains("处理时间"))
                 _OPDataSource.Columns.Add("处理时间");
+            // Rows tall enough for the large font; Mono draws no text in a row lower than its font.
+            dataGridView_CurrentOP.RowTemplate.Height = 40;
             dataGridView_CurrentOP.DataSource = _OPDataSource;
             dataGridView_CurrentOP.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             // The time column keeps a fixed width while the code column fills the remaining space.
@@ -1194,6 +1196,7 @@ namespace DesignCore.UI.DataCheck
                 switch (CheckResult)
                 {
                     case "-1":
+                        _dataCheckErrorReCodeLossCode = enumCheckErrorReCodeLossCode.ErrorCode;
                         //暂停扫描器与平台等
                         Pause();
                         //启动报警
@@ -1237,6 +1240,7 @@ namespace DesignCore.UI.DataCheck
                 switch (CheckResult)
                 {
                     case "-1":
+                        _dataCheckErrorReCodeLossCode = enumCheckErrorReCodeLossCode.ErrorCode;
                         //暂停扫描器与平台等
                         Pause();
                         //启动报警
@@ -1247,6 +1251,7 @@ namespace DesignCore.UI.DataCheck
                         hasCheckDataError = true;
                         break;
                     case "-2":
+                        _dataCheckErrorReCodeLossCode = enumCheckErrorReCodeLossCode.ReCode;
                         //暂停扫描器与平台等
                         Pause();
                         //启动报警
@@ -1312,6 +1317,7 @@ namespace DesignCore.UI.DataCheck
                 switch (CheckResult)
                 {
                     case "-1":
+                        _dataCheckErrorReCodeLossCode = enumCheckErrorReCodeLossCode.ErrorCode;
                         //暂停扫描器与平台等
                         Pause();
                         //启动报警
@@ -1322,6 +1328,7 @@ namespace DesignCore.UI.DataCheck
                         hasCheckDataError = true;
                         break;
                     case "-2":
+                        _dataCheckErrorReCodeLossCode = enumCheckErrorReCodeLossCode.ReCode;
                         //暂停扫描器与平台等
                         Pause();
                         //启动报警

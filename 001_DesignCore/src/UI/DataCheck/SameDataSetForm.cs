@@ -74,6 +74,7 @@ namespace DesignCore.UI.DataCheck
             dataGridView_DataSource.Size = new Size(440, 284);
             dataGridView_DataSource.TabIndex = 6;
             dataGridView_DataSource.RowPostPaint += dataGridView_DataSource_RowPostPaint;
+            dataGridView_DataSource.CellEndEdit += dataGridView_DataSource_CellEndEdit;
             // 
             // btnOK
             // 
@@ -207,6 +208,14 @@ namespace DesignCore.UI.DataCheck
         }
 
         #endregion
+        /// <summary>
+        /// 立即提交单元格的输入（Mono 在移到新行时会取消行上未提交的编辑）
+        /// </summary>
+        private void dataGridView_DataSource_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            dataGridView_DataSource.BindingContext[dataGridView_DataSource.DataSource].EndCurrentEdit();
+        }
+
         #region 序号赋值
 
         private void dataGridView_DataSource_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
