@@ -34,8 +34,6 @@ namespace AxWMPLib
 
         public string URL { get; set; }
 
-        public bool IsPlaying { get; private set; }
-
         public WMPLib.IWMPControls Ctlcontrols
         {
             get { return _controls; }
@@ -65,12 +63,10 @@ namespace AxWMPLib
             {
                 lock (PlayedUrls) PlayedUrls.Add(_owner.URL);
                 Console.WriteLine("AxWindowsMediaPlayer (stand-in): play " + _owner.URL);
-                _owner.IsPlaying = true;
             }
 
             public void stop()
             {
-                _owner.IsPlaying = false;
             }
         }
     }

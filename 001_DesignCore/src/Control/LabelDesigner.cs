@@ -116,10 +116,6 @@ namespace DesignCore.Control
             DataSourceList.SetDataSourceForUseNot();
             ds.IsUse = true;
             ds.TotalCount = dt.Rows.Count;
-            ds.DataSourceColumnsList.Clear();
-            foreach (DataColumn column in dt.Columns)
-                ds.DataSourceColumnsList[column.ColumnName] = dt.Rows.Count > 0 ? dt.Rows[0][column].ToString() : "";
-
             dt.TableName = dataSourceName;
             Const.CurrentLabelDataSourcesList = new DataSet();
             Const.CurrentLabelDataSourcesList.Tables.Add(dt);
@@ -131,10 +127,11 @@ namespace DesignCore.Control
         public void AutoSetItemsDBSourceRelevanceForItemName(string dataSourceName)
         {
             DataSource ds = DataSourceList.Find(t => t.DataSourceName == dataSourceName);
-            if (ds == null) return;
+            DataTable dt = Const.CurrentLabelDataSourcesList.Tables[dataSourceName];
+            if (ds == null || dt == null) return;
             foreach (DesignItemBase item in DesignItemsList)
             {
-                if (!ds.DataSourceColumnsList.ContainsKey(item.ObjectName)) continue;
+                if (!dt.Columns.Contains(item.ObjectName)) continue;
                 DataSource itemSource = ds.Clone() as DataSource;
                 itemSource.UseDataSourceColumn = item.ObjectName;
                 itemSource.CurrentDataIndex = 1;
