@@ -8,13 +8,13 @@ OUT=/var/spool/cups-pdf/out
 mkdir -p "$OUT"
 chmod 1777 "$OUT"
 sed -i "s|^Out .*|Out $OUT|" /etc/cups/cups-pdf.conf
-if ! lpstat -r >/dev/null 2>&1; then
+running() { lpstat -r 2>/dev/null | grep -q 'scheduler is running'; }
+if ! running; then
     cupsd
-    for i in $(seq 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+    for i in $(seq 50); do running && break; sleep 0.2; done
 fi
 if ! lpstat -p PDF >/dev/null 2>&1; then
-    PPD=$(lpinfo -m | awk '/CUPS-PDF_opt.ppd/ {print $1; exit}')
-    lpadmin -p PDF -v cups-pdf:/ -m "$PPD" -E 2>/dev/null
+    lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
 fi
 lpadmin -d PDF
 cupsenable PDF
