@@ -1,8 +1,13 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DalveRex;
 using DesignCore;
+using DesignCore.Charts;
+using DesignCore.Control;
+using DesignCore.Other;
 using DesignCore.UI.Core;
 using Xunit;
 
@@ -76,6 +81,45 @@ namespace DalveRex.Tests
             {
                 Application.Idle -= closeDialog;
                 main.Close();
+            }
+        }
+
+        [Fact]
+        public void RecordForwardShowsTheNextRecordOfTheSourceInUseAfterTheItemChangesSource()
+        {
+            string pathA = Path.GetTempFileName(), pathB = Path.GetTempFileName();
+            File.WriteAllText(pathA, "A1\nA2\nA3\n");
+            File.WriteAllText(pathB, "B1\nB2\nB3\n");
+            GARDENORDesignSystem main = new GARDENORDesignSystem(string.Empty);
+            main.Show();
+            try
+            {
+                LabelDesigner ld = main.NewLabel().labelDesigner1;
+                foreach (string path in new[] { pathA, pathB })
+                    ld.DataSourceList.Add(new DataSource { DataSourceName = path, DataSourceType = "Text", DataSourceFilePath = path, Separator = "," });
+                new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 80, 20), "Text");
+                Text item = (Text)ld.DesignItemsList[0];
+                item.DataSourceType = enumDataSourceType.DatabaseData;
+                // The property dialog's OK: one source in use, the item holds a copy bound to column F1.
+                Action<DataSource> bind = ds =>
+                {
+                    ld.DataSourceList.SetDataSourceForUseNot();
+                    ds.IsUse = true;
+                    ds.UseDataSourceColumn = "F1";
+                    item.ItemDataSource = (DataSource)ds.Clone();
+                };
+                bind(ld.DataSourceList[0]);
+                main.MoveDataRecord(1);
+                Assert.Equal("A2", item.TextValue);
+                bind(ld.DataSourceList[1]);
+                main.MoveDataRecord(1);
+                Assert.Equal("B3", item.TextValue);
+            }
+            finally
+            {
+                main.Close();
+                File.Delete(pathA);
+                File.Delete(pathB);
             }
         }
     }

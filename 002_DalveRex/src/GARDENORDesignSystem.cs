@@ -228,8 +228,8 @@ namespace DalveRex
             DesignForm f = ActiveDesignForm;
             if (f == null) return;
             LabelDesigner ld = f.labelDesigner1;
-            if (Const.CurrentLabelDataSourcesList.Tables.Count == 0)
-                DesignCoreUtility.GetDataSources(ld.DataSourceList);
+            //读取在用的数据源（属性框可能已换用另一个数据源）
+            DesignCoreUtility.GetDataSources(ld.DataSourceList);
             _currentDataIndex = Math.Max(1, _currentDataIndex + step);
             DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, _currentDataIndex);
             //取出该记录的数据（绘制时取数后会前进一条，所以再设回）
