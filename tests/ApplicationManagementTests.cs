@@ -100,7 +100,6 @@ namespace DalveRex.Tests
             new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 300, 40), "Text");
             ld.DesignItemsList[0].ObjectName = "货品名称";
             ld.DesignItemsList[0].Selected = false;
-            ld.LabelInfo.PrinterName = "PDF";
             DesignCoreUtility.SavePrintingTemplate(template, new PrintingTemplate { DesignItems = ld.DesignItemsList, Label = ld.LabelInfo, DataSourceList = ld.DataSourceList });
             UseStandInDatabase(template);
 

@@ -83,6 +83,10 @@ namespace DalveRex.Tests
             string[] pages = Run("pdftotext", "-layout " + pdf + " -").Split('\f');
             Assert.Equal(new[] { "BRAVO", "BRAVO", "CHARLIE", "CHARLIE" }, Words(pages[0]));
             Assert.Equal(new[] { "DELTA", "DELTA" }, Words(pages[1]));
+            // The second column starts one label width (60 mm = 170.1 pt) right of the first.
+            float[] xMin = System.Text.RegularExpressions.Regex.Matches(Run("pdftotext", "-bbox -f 1 -l 1 " + pdf + " -"), "xMin=\"([0-9.]+)\"")
+                .Cast<System.Text.RegularExpressions.Match>().Select(m => float.Parse(m.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            Assert.InRange(xMin[1] - xMin[0], 170.1f - 1.4f, 170.1f + 1.4f);
             File.Delete(dataFile);
         }
 

@@ -241,6 +241,8 @@ namespace DesignCore
         {
             // Mono ignores Cancel in QueryPageSettings; cancelling the page stops the job there too.
             if (Const.StopPrint) { e.Cancel = true; return; }
+            // Items are sized in screen pixels (Const._Dpi per inch); the page counts in 1/100 inch.
+            e.Graphics.ScaleTransform(100f / Const._Dpi, 100f / Const._Dpi);
             for (int j = 0; j < LabelInfo.LabelRow; j++)
             {
                 for (int i = 0; i < LabelInfo.LabelColumn; i++)

@@ -23,7 +23,8 @@ namespace DesignCore.Other
         private string _printerName = "";
         public string PrinterName
         {
-            get { return _printerName; }
+            // A label that no print dialog has set (new, or saved so) prints on the default printer.
+            get { return _printerName == "" ? new System.Drawing.Printing.PrinterSettings().PrinterName : _printerName; }
             set { _printerName = value; }
         }
 
