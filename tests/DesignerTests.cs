@@ -91,6 +91,18 @@ namespace DalveRex.Tests
             Assert.True(toolBoxNotices > 0);
         }
 
+        [Fact]
+        public void AClickWithTheTextToolAddsATextThatPaints()
+        {
+            _designer.CurrentDesignTool = enumDesignTool.Text;
+            Drag(60, 60, 60, 60);
+
+            Assert.IsType<DesignCore.Charts.Text>(Assert.Single(_designer.DesignItemsList));
+            using (Bitmap bitmap = new Bitmap(_designer.Width, _designer.Height))
+            using (Graphics g = Graphics.FromImage(bitmap))
+                Call("OnPaint", new PaintEventArgs(g, _designer.ClientRectangle));
+        }
+
         [Theory]
         [InlineData(false, 80, 70)]
         [InlineData(true, 50, 50)]
@@ -221,6 +233,21 @@ namespace DalveRex.Tests
                 _form.Refresh();
                 Assert.Equal(expected, unit.Text);
             }
+        }
+
+        [Fact]
+        public void ANewDesignWindowShowsTheUnitItsRulersUse()
+        {
+            System.Windows.Forms.Label unit = (System.Windows.Forms.Label)_form.Controls.Find("lblRuleUnitType", true)[0];
+            typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(unit, new object[] { EventArgs.Empty });
+            DesignForm second = new DesignForm();
+            second.Show();
+            Application.DoEvents();
+            string shown = second.Controls.Find("lblRuleUnitType", true)[0].Text;
+            second.Close();
+            Const.RuleUnitType = enumRuleUnit.MM;
+
+            Assert.Equal("CM", shown);
         }
 
         [Fact]

@@ -316,6 +316,10 @@ namespace DesignCore.Control
                 RectangleF rectangle = DesignCoreUtility.GetNormalizedRectangle(start.X, start.Y, end.X, end.Y);
                 if (_currentDesignTool != enumDesignTool.选择)
                 {
+                    // A click (or a drag with no width or height) gives a small fixed size, as the
+                    // tools that ignore the drag do; an empty rectangle cannot be drawn.
+                    if (rectangle.Width == 0 || rectangle.Height == 0)
+                        rectangle.Size = new SizeF(80, 20);
                     new DesignCoreUtility().DesignDraw(this, rectangle, _currentDesignTool.ToString());
                     _currentSelectedDesignItem = _designItemsList.Find(t => t.Selected);
                     _currentDesignTool = enumDesignTool.选择;

@@ -41,7 +41,7 @@ namespace DesignCore.UI.Core
         /// </summary>
         private void DesignForm_Load(object sender, EventArgs e)
         {
-
+            lblRuleUnitType.Text = Const.RuleUnitType.ToString();
         }
 
         /// <summary>
