@@ -94,26 +94,43 @@ namespace DalveRex.Tests
             main.Show();
             try
             {
-                LabelDesigner ld = main.NewLabel().labelDesigner1;
-                foreach (string path in new[] { pathA, pathB })
-                    ld.DataSourceList.Add(new DataSource { DataSourceName = path, DataSourceType = "Text", DataSourceFilePath = path, Separator = "," });
-                new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 80, 20), "Text");
-                Text item = (Text)ld.DesignItemsList[0];
-                item.DataSourceType = enumDataSourceType.DatabaseData;
-                // The property dialog's OK: one source in use, the item holds a copy bound to column F1.
-                Action<DataSource> bind = ds =>
+                // A new design window with both sources and a text item, and the property dialog's
+                // OK: one source in use, the item holds a copy bound to column F1.
+                Func<LabelDesigner> newLabel = () =>
                 {
-                    ld.DataSourceList.SetDataSourceForUseNot();
+                    LabelDesigner designer = main.NewLabel().labelDesigner1;
+                    foreach (string path in new[] { pathA, pathB })
+                        designer.DataSourceList.Add(new DataSource { DataSourceName = path, DataSourceType = "Text", DataSourceFilePath = path, Separator = "," });
+                    new DesignCoreUtility().DesignDraw(designer, new RectangleF(10, 10, 80, 20), "Text");
+                    designer.DesignItemsList[0].DataSourceType = enumDataSourceType.DatabaseData;
+                    return designer;
+                };
+                Action<LabelDesigner, int> bind = (designer, source) =>
+                {
+                    DataSource ds = designer.DataSourceList[source];
+                    designer.DataSourceList.SetDataSourceForUseNot();
                     ds.IsUse = true;
                     ds.UseDataSourceColumn = "F1";
-                    item.ItemDataSource = (DataSource)ds.Clone();
+                    designer.DesignItemsList[0].ItemDataSource = (DataSource)ds.Clone();
                 };
-                bind(ld.DataSourceList[0]);
+                LabelDesigner ld = newLabel();
+                Text item = (Text)ld.DesignItemsList[0];
+                bind(ld, 0);
                 main.MoveDataRecord(1);
                 Assert.Equal("A2", item.TextValue);
-                bind(ld.DataSourceList[1]);
+                bind(ld, 1);
                 main.MoveDataRecord(1);
                 Assert.Equal("B3", item.TextValue);
+                // Forward stops at the last record, so one step back shows the one before it.
+                main.MoveDataRecord(1);
+                main.MoveDataRecord(-1);
+                Assert.Equal("B2", item.TextValue);
+
+                // A second window steps from its own first record.
+                LabelDesigner second = newLabel();
+                bind(second, 0);
+                main.MoveDataRecord(1);
+                Assert.Equal("A2", ((Text)second.DesignItemsList[0]).TextValue);
             }
             finally
             {

@@ -230,19 +230,24 @@ namespace DalveRex
             LabelDesigner ld = f.labelDesigner1;
             //读取在用的数据源（属性框可能已换用另一个数据源）
             DesignCoreUtility.GetDataSources(ld.DataSourceList);
-            _currentDataIndex = Math.Max(1, _currentDataIndex + step);
-            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, _currentDataIndex);
+            //每个设计窗口从自己的当前记录（新建或打开时为第 1 条）翻到 1..在用数据源的末条
+            int index;
+            if (!_currentDataIndex.TryGetValue(f, out index)) index = 1;
+            DataSource inUse = ld.DataSourceList.Find(t => t.IsUse);
+            index = Math.Max(1, Math.Min(index + step, inUse == null ? int.MaxValue : inUse.TotalCount));
+            _currentDataIndex[f] = index;
+            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, index);
             //取出该记录的数据（绘制时取数后会前进一条，所以再设回）
             using (Bitmap bmp = new Bitmap(1, 1))
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 ld.DesignItemsList.DesignDraw(g, true);
             }
-            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, _currentDataIndex);
+            DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, index);
             ld.Invalidate();
         }
 
-        private int _currentDataIndex = 1;
+        private readonly System.Collections.Generic.Dictionary<DesignForm, int> _currentDataIndex = new System.Collections.Generic.Dictionary<DesignForm, int>();
 
         private void menuRecordBack_Click(object sender, EventArgs e)
         {
