@@ -91,6 +91,8 @@ namespace DalveRex
         private void ShowDesignForm(DesignForm f)
         {
             f.labelDesigner1.OnDesignItemDoubleClick += new EventHandler(labelDesigner_OnDesignItemDoubleClick);
+            //关闭的窗口不再保留其当前记录
+            f.FormClosed += delegate { _currentDataIndex.Remove(f); };
             f.WindowState = FormWindowState.Maximized;
             f.Show();
             f.Zoom = ZoomValue;
