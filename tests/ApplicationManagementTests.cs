@@ -123,6 +123,20 @@ namespace DalveRex.Tests
         /// <summary>
         /// The forms report success in message boxes; this closes them as they open.
         /// </summary>
+        [Fact]
+        public void SaveBeforeAnImportAsksForTheImport()
+        {
+            System.Windows.Forms.Timer closer = CloseMessageBoxes();
+            ImportManage form = new ImportManage();
+            form.Show();
+            Application.DoEvents();
+            typeof(ImportManage).GetMethod("gtsbtnSave_Click", Private).Invoke(form, new object[] { null, EventArgs.Empty });
+            closer.Dispose();
+            Assert.True(form.Visible);
+            Assert.Equal(Cursors.Default, form.Cursor);
+            form.Close();
+        }
+
         private static System.Windows.Forms.Timer CloseMessageBoxes()
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();

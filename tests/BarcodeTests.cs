@@ -84,6 +84,18 @@ namespace DalveRex.Tests
         }
 
         [Theory]
+        [InlineData("Code128B", "Fill128", BarcodeFormat.CODE_128, "Fill128")]
+        [InlineData("EAN13", "690123456789", BarcodeFormat.EAN_13, "6901234567892")]
+        public void AnItemFillLiesUnderTheBarsAndText(string tool, string content, BarcodeFormat format, string expected)
+        {
+            CodeBase item = PlaceBarcode(tool, content);
+            item.IsFill = true;
+            item.BackColor = Color.LightYellow;
+            using (Bitmap bitmap = Print(item))
+                Assert.Equal(expected, Decode(bitmap, format));
+        }
+
+        [Theory]
         [InlineData("EAN13", "690123456789", 0, "2")]
         [InlineData("EAN8", "1234567", 0, "0")]
         [InlineData("UPCA", "03600029145", 0, "2")]

@@ -239,6 +239,27 @@ namespace DalveRex.Tests
         }
 
         [Fact]
+        public void ExitInPrintAndCheckModeTellsThePrintJobToStop()
+        {
+            string template = Path.Combine(Path.GetTempPath(), "check-" + Guid.NewGuid().ToString("N") + ".lab");
+            SystemParameterInfoManage info = Settings("数据唯一");
+            info.IsUseScaner = false;
+            info.CheckOPType = "打印&检查";
+            info.PrintTemplatePath = template;
+            info.PrinterName = "PDF";
+            DataCheckForm form = Open(info);
+            // What Start leaves behind in this mode: the printer handle and the printed template.
+            DesignCore.Control.LabelDesigner ld = new DesignCore.Control.LabelDesigner();
+            typeof(DataCheckForm).GetField("hPrinter", Private).SetValue(form, Utility.PrintControls.CSOpenPrinter("PDF"));
+            typeof(DataCheckForm).GetField("_CurrentPrintingTemplate", Private).SetValue(form, new PrintingTemplate { DesignItems = ld.DesignItemsList, Label = ld.LabelInfo, DataSourceList = ld.DataSourceList });
+            Const.StopPrint = false;
+            ClickToolbar(form, "toolStripButton_Exit");
+            Assert.True(Const.StopPrint);
+            Assert.True(File.Exists(template));
+            File.Delete(template);
+        }
+
+        [Fact]
         public void NetworkScannerCodesLandInTheirGridsAndAnErrorPlaysTheErrorSound()
         {
             TcpListener scanner = new TcpListener(IPAddress.Loopback, 0);

@@ -72,6 +72,19 @@ namespace DalveRex.Tests
             return Path.Combine(Path.GetDirectoryName(sourcePath), "data", name);
         }
 
+        [Theory]
+        [InlineData("radioButton_MySQL", "txtMySQLDBServerPort", 3306)]
+        public void ANewServerSourceOffersItsServersDefaultPort(string type, string port, int expected)
+        {
+            using (DBSetForm dlg = new DBSetForm { OPType = "Add", DataSource = new DataSource() })
+            {
+                dlg.Show();
+                Field<RadioButton>(dlg, type).Checked = true;
+                Field<Button>(dlg, "btnNext").PerformClick();
+                Assert.Equal(expected, Field<NumericUpDown>(dlg, port).Value);
+            }
+        }
+
         [Fact]
         public void TextSourceAddedInTheListIsBoundToATextItemThatPrintsRecordN()
         {

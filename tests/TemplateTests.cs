@@ -31,6 +31,8 @@ namespace DalveRex.Tests
                 ld.LabelInfo.LabelWidth = 80;
                 ld.LabelInfo.LabelRow = 2;
                 ld.DataSourceList.Add(new DataSource { DataSourceName = "货品", DataSourceType = "Text", Separator = "," });
+                // Saved over a longer file: the old bytes must not stay behind the new template.
+                File.WriteAllBytes(path, new byte[1 << 20]);
                 main.SaveTemplate(path);
             }
             finally
@@ -56,6 +58,7 @@ namespace DalveRex.Tests
                 Assert.Equal(2, ld.LabelInfo.LabelRow);
                 Assert.Equal(path, ld.LabelInfo.PrintingTemplateFilePath);
                 Assert.Equal("货品", Assert.Single(ld.DataSourceList).DataSourceName);
+                Assert.True(new FileInfo(path).Length < 1 << 20);
             }
             finally
             {
@@ -104,12 +107,74 @@ namespace DalveRex.Tests
                     }
                     // The third label is a copy (no new data); the counter counts B, BA, BB in base 2.
                     Assert.Equal("P-YMDAAB P-YMDABA P-YMDABA P-YMDABB ", printed);
+
+                    // A step of 2 skips every other value: BAA (4), then BBA (6).
+                    sn.SNStep = 2;
+                    sn.SNEndValue = "BBBB";
+                    printed = "";
+                    for (int i = 0; i < 2; i++)
+                    {
+                        items.DesignDraw(g, true);
+                        printed += text.TextValue + " ";
+                    }
+                    Assert.Equal("P-YMDBAA P-YMDBBA ", printed);
                 }
             }
             finally
             {
                 Const.OutputMode = enumOutputMode.OutputMode_Screen;
                 File.Delete(xml.Replace('\\', Path.DirectorySeparatorChar));
+            }
+        }
+
+        [Fact]
+        public void ARenamedDateFormatStaysSelectedWithItsCodes()
+        {
+            string xml = Application.StartupPath + "\\_DateFormatDefine.xml";
+            DateFormatDefine define = new DateFormatDefine();
+            define.ReadData();
+            define.ds.Tables["DateMain"].Rows.Add("1", "甲");
+            define.ds.Tables["Year"].Rows.Add("1", "2026", "J");
+            define.ds.Tables["DateMain"].Rows.Add("2", "乙");
+            define.ds.Tables["Year"].Rows.Add("2", "2026", "Y");
+            define.SaveData();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            using (DateFormatSet form = new DateFormatSet { SelectedDateFormat = "甲" })
+            {
+                try
+                {
+                    form.Show();
+                    ((TextBox)typeof(DateFormatSet).GetField("txtDateFormatName", flags).GetValue(form)).Text = "丙";
+                    ((Button)typeof(DateFormatSet).GetField("btnSaveSetInfo", flags).GetValue(form)).PerformClick();
+                    Assert.Equal("丙", ((ListBox)typeof(DateFormatSet).GetField("lbxFormatList", flags).GetValue(form)).SelectedItem);
+                    Assert.Equal("J", ((System.Data.DataTable)typeof(DateFormatSet).GetField("dtYear", flags).GetValue(form)).Rows[0]["YearValue"]);
+                }
+                finally
+                {
+                    File.Delete(xml.Replace('\\', Path.DirectorySeparatorChar));
+                }
+            }
+        }
+
+        [Fact]
+        public void ATenDigitSerialNumberIsAcceptedAndPrinted()
+        {
+            SerialNumber sn = new SerialNumber { SNDataContent = "0123456789", SNStartValue = "1000000000", SNEndValue = "9999999999", SNCurrentValue = "9999999998", SNLength = 10 };
+            using (SerialNumberSetForm form = new SerialNumberSetForm { _SerialNumber = sn })
+            {
+                form.Show();
+                ((Button)typeof(SerialNumberSetForm).GetField("btnOK", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            Const.OutputMode = enumOutputMode.OutputMode_Print;
+            try
+            {
+                Assert.Equal("9999999998", sn.CreateSerialNumber());
+                Assert.Equal("9999999999", sn.CreateSerialNumber());
+            }
+            finally
+            {
+                Const.OutputMode = enumOutputMode.OutputMode_Screen;
             }
         }
 

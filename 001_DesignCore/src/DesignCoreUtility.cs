@@ -596,7 +596,7 @@ namespace DesignCore
         public static void SavePrintingTemplate(string filePath, PrintingTemplate _obj)
         {
             byte[] buff = Utility.SysSerialize.SerializeBinary<PrintingTemplate>(_obj);
-            System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);//实例化 FileStream  
+            System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);//实例化 FileStream  
             stream.Write(buff, 0, buff.Length);
             stream.Close();
             stream.Dispose();
@@ -605,7 +605,7 @@ namespace DesignCore
         public static void SavePrintingTemplate(test _obj)
         {
             byte[] buff = Utility.SysSerialize.SerializeBinary<test>(_obj);
-            System.IO.FileStream stream = new System.IO.FileStream("c:\\1.txt", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);//实例化 FileStream  
+            System.IO.FileStream stream = new System.IO.FileStream("c:\\1.txt", System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);//实例化 FileStream  
             stream.Write(buff, 0, buff.Length);
             stream.Close();
             stream.Dispose();

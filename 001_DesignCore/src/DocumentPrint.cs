@@ -228,8 +228,12 @@ namespace DesignCore
         void _PrintDocument_BeginPrint(object sender, PrintEventArgs e)
         {
             // The copy counter persists across pages, so it is reset only here and in EndPrint.
+            // The label and page indexes restart too, because the preview's print button runs the
+            // same document again after the preview has counted them up.
             changeData = true;
             _printCopiesCount = 0;
+            currentPrintLabelIndex = 0;
+            currentPrintPageIndex = 0;
             DesignItemsList.ClearItemSelected();
         }
         /// <summary>

@@ -675,6 +675,22 @@ namespace DesignCore.Barcode
             // Bar height in pixels, taken from CodeHeight in millimetres.
             minH = DesignCoreUtility.MillimeterConvertPixel(this.CodeHeight);
 
+            // The item fill covers the whole outer rectangle and lies under the bars and text, so
+            // that rectangle is measured before they are drawn. It reuses the shared path, and
+            // Reset drops any text-background shape the path still holds.
+            if (IsFill == true)
+            {
+                this._rectangleBarcode.Width = MeasureBarcode128Size(barcodeType);
+                this._rectangleBarcode.Height = minH;
+                this._rectangleText = this._rectangle = this._rectangleBarcode;
+                MeasureFullBarcodeTextSize(g);
+                ItemDesignSolidBrush = new SolidBrush(BackColor);
+
+                ItemDesignGraphicsPath.Reset();
+                ItemDesignGraphicsPath.AddRectangle(this._rectangle);
+                g.FillPath(ItemDesignSolidBrush, ItemDesignGraphicsPath);
+            }
+
             // Spaces use a transparent brush and are never filled, so whatever is behind shows
             // through them.
             using (Brush brushW = new SolidBrush(Color.Transparent))
@@ -822,18 +838,6 @@ namespace DesignCore.Barcode
                 }
             }
 
-            // The item fill covers the whole outer rectangle and is painted after the bars and
-            // text. It reuses the shared path, and Reset drops any text-background shape the path
-            // still holds.
-            if (IsFill == true)
-            {
-                ItemDesignSolidBrush = new SolidBrush(BackColor);
-
-                ItemDesignGraphicsPath.Reset();
-                ItemDesignGraphicsPath.AddRectangle(this._rectangle);
-                g.FillPath(ItemDesignSolidBrush, ItemDesignGraphicsPath);
-            }
-
             // Everything below is drawn without the rotation. The handle and dashed-box paths are
             // rotated through rotaMatrix instead.
             g.Restore(state);            
@@ -912,6 +916,20 @@ namespace DesignCore.Barcode
             minW = DesignCoreUtility.MillimeterToPixel(float.Parse(DesignCoreUtility.MinBarWidthList[CurrentMinbarSeq]) * 0.0254f, 3, Const._Dpi);
             minH = DesignCoreUtility.MillimeterConvertPixel(this.CodeHeight);
             rectHeight = minH;
+
+            // Same outer fill as in DrawBarCode128, painted under the bars and text.
+            if (IsFill == true)
+            {
+                this._rectangleBarcode.Width = MeasureBarcode_BinarySize();
+                this._rectangleBarcode.Height = minH;
+                this._rectangleText = this._rectangle = this._rectangleBarcode;
+                MeasureFullBarcodeTextSize(g);
+                ItemDesignSolidBrush = new SolidBrush(BackColor);
+
+                ItemDesignGraphicsPath.Reset();
+                ItemDesignGraphicsPath.AddRectangle(this._rectangle);
+                g.FillPath(ItemDesignSolidBrush, ItemDesignGraphicsPath);
+            }
 
             using (Brush brushW = new SolidBrush(Color.Transparent))
             {
@@ -1738,16 +1756,6 @@ namespace DesignCore.Barcode
                 }
             }
 
-
-            // Same outer fill as in DrawBarCode128, painted after the bars and text.
-            if (IsFill == true)
-            {
-                ItemDesignSolidBrush = new SolidBrush(BackColor);
-
-                ItemDesignGraphicsPath.Reset();
-                ItemDesignGraphicsPath.AddRectangle(this._rectangle);
-                g.FillPath(ItemDesignSolidBrush, ItemDesignGraphicsPath);
-            }
             g.Restore(state);             
             #region 控制柄
             if (Const.OutputMode == enumOutputMode.OutputMode_Screen)

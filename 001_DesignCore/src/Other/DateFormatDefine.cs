@@ -76,20 +76,23 @@ namespace DesignCore.Other
             if (!File.Exists(XmlFilePath))
             {
                 // Only when the XML file is missing does it build empty tables; otherwise the
-                // whole set comes from the file and replaces the table fields' link to ds.
+                // whole set comes from the file and the table fields point at its tables.
                 InitTableStruct();
             }
             else
             {
                 ds = Utility.DataFile_Transform.XmlToData.CXmlFileToDataSet(XmlFilePath);
+                dtDateMain = ds.Tables["DateMain"];
+                dtYear = ds.Tables["Year"];
+                dtMonth = ds.Tables["Month"];
+                dtDay = ds.Tables["Day"];
             }
         }
 
         public void SaveData()
         {
             String XmlFilePath = Application.StartupPath + "\\_DateFormatDefine.xml";
-            // Writes ds as it stands; when ds was loaded from the file, the separate table fields
-            // may not point to the tables that get saved.
+            // Writes ds as it stands.
             Utility.DataFile_Transform.DataToXml.CDataToXmlFile(ds, XmlFilePath);
         }
         #endregion

@@ -153,8 +153,8 @@ namespace DesignCore.Other
             if (SNSort.Equals("ASC"))
             {
                 //从小到大的排序
-                if (int.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue)) >
-                    int.Parse(da.DataConversion(SNDataContent, "0123456789", SNEndValue)))
+                if (long.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue)) >
+                    long.Parse(da.DataConversion(SNDataContent, "0123456789", SNEndValue)))
                 {
                     return ret;
                 }
@@ -162,8 +162,8 @@ namespace DesignCore.Other
             else if (SNSort.Equals("DESC"))
             {
                 //从大到小的排序
-                if (int.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue)) <
-                    int.Parse(da.DataConversion(SNDataContent, "0123456789", SNEndValue)))
+                if (long.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue)) <
+                    long.Parse(da.DataConversion(SNDataContent, "0123456789", SNEndValue)))
                 {
                     return ret;
                 }
@@ -266,10 +266,10 @@ namespace DesignCore.Other
             if (Const.OutputMode != enumOutputMode.OutputMode_Screen)
             {
                 // The current value is mapped from the SNDataContent alphabet to decimal digits,
-                // stepped by exactly one, then mapped back; SNStep is not read here.
-                int step = int.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue));
+                // stepped by SNStep, then mapped back.
+                long step = long.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue));
                 // Any sort other than ASC counts down.
-                if (this.SNSort == "ASC") step += 1; else step -= 1;
+                if (this.SNSort == "ASC") step += (long)SNStep; else step -= (long)SNStep;
                 SNCurrentValue = da.DataConversion("0123456789", SNDataContent, step.ToString());
             }
 

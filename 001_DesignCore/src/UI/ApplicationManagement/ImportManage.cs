@@ -11,8 +11,8 @@ namespace DesignCore.UI.ApplicationManagement
     public partial class ImportManage : Form
     {
         /// <summary>
-        /// Holds the last imported table; null until an import runs, so saving before importing has
-        /// no table to work on.
+        /// Holds the last imported table; null until an import runs and again after a file type
+        /// switch, so Save asks for an import first.
         /// </summary>
         private DataTable dt;
         private SystemParameterInfoManage _systemParameterInfoManage = new SystemParameterInfoManage();
@@ -39,6 +39,7 @@ namespace DesignCore.UI.ApplicationManagement
             // Clearing the grid and path on a type switch stops a file picked for one type from
             // being imported as the other.
             DataSource.DataSource = null;
+            dt = null;
             gtsTxtImportFilePath.Text = "";
         }
         private void gtsRadioExcel_CheckedChanged(object sender, EventArgs e)
@@ -47,6 +48,7 @@ namespace DesignCore.UI.ApplicationManagement
             gtsPanelExcel.Visible = true;
             filter = "Excel 97-2003 工作簿(*.xls)|*.xls|Excel 工作簿(*.xlsx)|*.xlsx";
             DataSource.DataSource = null;
+            dt = null;
             gtsTxtImportFilePath.Text = "";
         }
         private void gtsBtnSearch_Click(object sender, EventArgs e)
@@ -115,6 +117,11 @@ namespace DesignCore.UI.ApplicationManagement
         }
         private void gtsbtnSave_Click(object sender, EventArgs e)
         {
+            if (dt == null)
+            {
+                MessageBox.Show("请先导入数据！");
+                return;
+            }
             Cursor = Cursors.WaitCursor;
             // The trim is repeated here so the table written to the database never has more than
             // 23 columns.

@@ -1312,7 +1312,7 @@ namespace DesignCore.UI.Core
             this.txtMySQLDBServerPort.Size = new System.Drawing.Size(70, 21);
             this.txtMySQLDBServerPort.TabIndex = 11;
             this.txtMySQLDBServerPort.Value = new decimal(new int[] {
-            1433,
+            3306,
             0,
             0,
             0});

@@ -198,7 +198,7 @@ namespace DesignCore.UI.Core
                 if (dr_Info.Length > 0)
                 {
                     string idValue = dr_Info[0]["ID"].ToString();
-                    dr_Info[0]["Name"] = txtDateFormatName.Text;
+                    dr_Info[0]["Name"] = selectedFormatName = txtDateFormatName.Text;
                     DataRow drFormer, drLatter;
                     // Existing child rows are deleted rather than updated. Edited, unchanged and
                     // removed values are then all taken from the grids alone.
@@ -252,7 +252,8 @@ namespace DesignCore.UI.Core
                     DesignCore.Other.DateFormatDefine dateFormatDef = new DesignCore.Other.DateFormatDefine();
                     dateFormatDef.ds = ds;
                     dateFormatDef.SaveData();
-                    // Reloading rebuilds the list and grids from the store.
+                    // Reloading rebuilds the list and grids from the store; the saved format,
+                    // under its new name, is selected again.
                     LoadDateFormatDefine();
                     lbxFormatList.SelectedItem = selectedFormatName;
                 }

@@ -224,6 +224,8 @@ namespace DesignCore.UI.Core
         {
             changeData=true;
             _printCopiesCount = 0;
+            currentPrintLabelIndex = 0;
+            currentPrintPageIndex = 0;
             labelDesigner1.DesignItemsList.ClearItemSelected();
         }
 

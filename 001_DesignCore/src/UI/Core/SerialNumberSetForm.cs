@@ -157,13 +157,13 @@ namespace DesignCore.UI.Core
             }
             //判断起始值是否大于结束值
             SysDataConversion DataConversion = new SysDataConversion();
-            int MinValue = 0;
-            int MaxValue = 0;
+            long MinValue = 0;
+            long MaxValue = 0;
             // Start and end are converted from the sequence alphabet into a decimal digit string
             // and then parsed. This lets values in any character set be compared numerically for
             // the direction checks below.
-            MinValue = int.Parse(DataConversion.DataConversion(this.txtSNDataContent.Text, "0123456789", this.txtSNStartValue.Text.Trim()));
-            MaxValue = int.Parse(DataConversion.DataConversion(this.txtSNDataContent.Text, "0123456789", this.txtSNEndValue.Text.Trim()));
+            MinValue = long.Parse(DataConversion.DataConversion(this.txtSNDataContent.Text, "0123456789", this.txtSNStartValue.Text.Trim()));
+            MaxValue = long.Parse(DataConversion.DataConversion(this.txtSNDataContent.Text, "0123456789", this.txtSNEndValue.Text.Trim()));
             // In ascending mode, a start equal to the end is allowed. The same holds in descending
             // mode below.
             if (this.rbnSNASC.Checked && MinValue > MaxValue)

@@ -834,7 +834,7 @@ namespace DesignCore.UI.DataCheck
             if (_systemParameterInfoManage.CheckOPType.Equals("打印&检查") && hPrinter > 0)
             {
                 //发送停止打印指令
-                Const.StopPrint = false;
+                Const.StopPrint = true;
                 //暂停打印
                 Utility.PrintControls.CSPausePrinter(hPrinter);
                 //终止打印
