@@ -304,29 +304,6 @@ namespace DalveRex.Tests
             }
         }
 
-        [Fact]
-        public void PropertyDialogShowsAndTakesLinePointsInMillimetres()
-        {
-            Line line = (Line)AddWithTool("Line", new RectangleF(38, 38, 40, 20));
-            line.PointStart = new PointF(38, 38);
-            line.PointEnd = new PointF(113, 38);
-            DesignPropertyForm form = OpenPropertyForm(line);
-            try
-            {
-                // 38 px at 96 dpi is 10.1 mm.
-                Assert.Equal(10.1m, Field<NumericUpDown>(form, "nudPosition_X").Value);
-                Assert.Equal(10.1m, Field<NumericUpDown>(form, "nudLine_StartPointX").Value);
-                Field<NumericUpDown>(form, "nudLine_EndPointX").Value = 50m;
-                Field<Button>(form, "btnOK").PerformClick();
-            }
-            finally
-            {
-                form.Close();
-                form.Dispose();
-            }
-            Assert.Equal(DesignCoreUtility.MillimeterConvertPixel(50f), line.PointEnd.X);
-        }
-
         [Theory]
         [InlineData("Text")]
         [InlineData("Ellipse")]

@@ -96,13 +96,14 @@ namespace DesignCore.UI.Core
                 #region 线条
                 case "Line":    
                     // This overwrites the X and Y set in the position block above with the line's
-                    // start point, converted from pixels to millimetres like every other position.
-                    nudPosition_X.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Charts.Line)CurrentDesignItem).PointStart.X);
-                    nudPosition_Y.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Charts.Line)CurrentDesignItem).PointStart.Y);
-                    nudLine_StartPointX.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Charts.Line)CurrentDesignItem).PointStart.X);
-                    nudLine_StartPointY.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Charts.Line)CurrentDesignItem).PointStart.Y);
-                    nudLine_EndPointX.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Charts.Line)CurrentDesignItem).PointEnd.X);
-                    nudLine_EndPointY.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Charts.Line)CurrentDesignItem).PointEnd.Y);
+                    // start point. It uses PointStart as it is, with no pixel-to-millimetre
+                    // conversion.
+                    nudPosition_X.Value = (decimal)((DesignCore.Charts.Line)CurrentDesignItem).PointStart.X;
+                    nudPosition_Y.Value = (decimal)((DesignCore.Charts.Line)CurrentDesignItem).PointStart.Y;
+                    nudLine_StartPointX.Value = (decimal)((DesignCore.Charts.Line)CurrentDesignItem).PointStart.X;
+                    nudLine_StartPointY.Value = (decimal)((DesignCore.Charts.Line)CurrentDesignItem).PointStart.Y;
+                    nudLine_EndPointX.Value = (decimal)((DesignCore.Charts.Line)CurrentDesignItem).PointEnd.X;
+                    nudLine_EndPointY.Value = (decimal)((DesignCore.Charts.Line)CurrentDesignItem).PointEnd.Y;
                     nudLine_Width.Value = CurrentDesignItem.PenWidth;
                     btnLine_Color.BackColor = CurrentDesignItem.ForeColor;
                     break;

@@ -100,11 +100,11 @@ namespace DesignCore.UI.Core
                         ((Charts.Image)CurrentDesignItem).ImageObject = null;
                     }
                     break;
-                // Line end points are entered in millimetres and stored in pixels. CheckSaveData
-                // has already rejected equal start and end points.
+                // Line end points are copied straight from the spinners, with no millimetre to
+                // pixel conversion. CheckSaveData has already rejected equal start and end points.
                 case "Line":
-                    ((Line)CurrentDesignItem).PointStart = new PointF(DesignCoreUtility.MillimeterConvertPixel((float)nudLine_StartPointX.Value), DesignCoreUtility.MillimeterConvertPixel((float)nudLine_StartPointY.Value));
-                    ((Line)CurrentDesignItem).PointEnd = new PointF(DesignCoreUtility.MillimeterConvertPixel((float)nudLine_EndPointX.Value), DesignCoreUtility.MillimeterConvertPixel((float)nudLine_EndPointY.Value));
+                    ((Line)CurrentDesignItem).PointStart = new PointF((float)nudLine_StartPointX.Value, (float)nudLine_StartPointY.Value);
+                    ((Line)CurrentDesignItem).PointEnd = new PointF((float)nudLine_EndPointX.Value, (float)nudLine_EndPointY.Value);
                     CurrentDesignItem.PenWidth = nudLine_Width.Value;
                     CurrentDesignItem.ForeColor = btnLine_Color.BackColor;
                     break;
