@@ -91,6 +91,37 @@ namespace DalveRex.Tests
         }
 
         [Fact]
+        public void APreviewLeavesTheSerialNumbersForThePrint()
+        {
+            LabelDesigner ld = new LabelDesigner();
+            new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 200, 40), "Text");
+            DesignCore.Charts.Text text = (DesignCore.Charts.Text)ld.DesignItemsList[0];
+            text.DataSourceType = enumDataSourceType.SerialData;
+            text.ItemSerialNumber.SNDataContent = "0123456789";
+            text.ItemSerialNumber.SNCurrentValue = "7";
+            text.ItemSerialNumber.SNEndValue = "99";
+            ld.LabelInfo.PrinterName = "PDF";
+            ld.LabelInfo.printSequenceQty = 3;
+
+            DocumentPrint dp = new DocumentPrint();
+            dp.LabelInfo = ld.LabelInfo;
+            dp.DesignItemsList = ld.DesignItemsList;
+            dp.DataSourceList = ld.DataSourceList;
+            dp.IsOpenPrintSetForm = false;
+            // The preview is closed half a second after it opens, when it has rendered its pages.
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 500 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is PrintPreviewDialog) { f.Close(); return; }
+            };
+            closer.Start();
+            dp.PrintView();
+            closer.Dispose();
+            Assert.Equal("7", text.ItemSerialNumber.SNCurrentValue);
+        }
+
+        [Fact]
         public void StopPrintingEndsALongJobEarly()
         {
             LabelDesigner ld = new LabelDesigner();

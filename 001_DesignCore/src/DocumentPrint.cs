@@ -355,9 +355,10 @@ namespace DesignCore
             {
                 Const.OutputMode = DesignCore.enumOutputMode.OutputMode_PrintView;
                 System.Windows.Forms.PrintPreviewDialog ppd = new System.Windows.Forms.PrintPreviewDialog();
-                // A copy is taken before the preview and restored afterwards, so any item state
-                // changed while pages are rendered is discarded.
-                DesignItems designItems = DesignItemsList.Clone();
+                // The pages are rendered from a copy and the items are restored afterwards, so any
+                // item state changed while pages are rendered (serial numbers, records) is discarded.
+                DesignItems designItems = DesignItemsList;
+                DesignItemsList = DesignItemsList.Clone();
                 ppd.Document = _printDocument;
                 ppd.ShowDialog();
                 DesignItemsList = designItems;
