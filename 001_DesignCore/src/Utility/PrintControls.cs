@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing.Printing;
 using System.IO;
 
 namespace Utility
@@ -21,15 +20,12 @@ namespace Utility
         /// </summary>
         public static int CSOpenPrinter(string printerName)
         {
-            foreach (string name in PrinterSettings.InstalledPrinters)
-            {
-                if (name == printerName)
-                {
-                    int hPrinter = _printers.Count + 1;
-                    _printers[hPrinter] = printerName;
-                    return hPrinter;
-                }
-            }
+            // lpstat asks CUPS itself: Mono's list of installed printers is shared with a print job
+            // that may be running on another thread, and refilling it there makes that job fail.
+            int hPrinter = _printers.Count + 1;
+            _printers[hPrinter] = printerName;
+            if (Run("lpstat", hPrinter, "-p ")) return hPrinter;
+            _printers.Remove(hPrinter);
             return 0;
         }
 
