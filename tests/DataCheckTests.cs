@@ -348,6 +348,23 @@ namespace DalveRex.Tests
         }
 
         [Fact]
+        public void AMultiCodeReadGoesOnAfterACodeSeenWithinTheScanInterval()
+        {
+            SystemParameterInfoManage info = Settings("数据唯一");
+            info.ScanIntervalTime = 60000;
+            DataCheckForm form = Open(info);
+            try
+            {
+                Scan(form, "A001,A001,C001");
+                Assert.Equal("A001 C001", string.Join(" ", Codes(form, "_OPDataSource")));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void UniqueDataAgainstTheCodeDatabaseAcceptsACodeOnceAndRejectsUnknownCodes()
         {
             string code = "DC" + Guid.NewGuid().ToString("N").Substring(0, 10);

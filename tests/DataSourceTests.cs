@@ -74,6 +74,7 @@ namespace DalveRex.Tests
 
         [Theory]
         [InlineData("radioButton_MySQL", "txtMySQLDBServerPort", 3306)]
+        [InlineData("radioButton_Oracle", "txtOracleDBServerPort", 1521)]
         public void ANewServerSourceOffersItsServersDefaultPort(string type, string port, int expected)
         {
             using (DBSetForm dlg = new DBSetForm { OPType = "Add", DataSource = new DataSource() })

@@ -57,6 +57,42 @@ namespace DalveRex.Tests
         }
 
         [Fact]
+        public void TheColourPopUpPaintsTheSelectedItemAndClosesWhenItLosesTheFocus()
+        {
+            GARDENORDesignSystem main = new GARDENORDesignSystem(string.Empty);
+            main.Show();
+            try
+            {
+                LabelDesigner ld = main.NewLabel().labelDesigner1;
+                new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 80, 20), "Text");
+                ld.CurrentSelectedDesignItem = ld.DesignItemsList[0];
+
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                ToolStripMenuItem menuColor = (ToolStripMenuItem)typeof(GARDENORDesignSystem).GetField("menuColor", flags).GetValue(main);
+
+                // A click on a swatch paints the selected item.
+                menuColor.PerformClick();
+                CustomControls.frmColor popUp = CustomControls.frmColor.frmColorBuild;
+                System.Windows.Forms.Label red = ((FlowLayoutPanel)typeof(CustomControls.frmColor).GetField("flowLayoutPanel1", flags).GetValue(popUp)).Controls.OfType<System.Windows.Forms.Label>().First(l => l.BackColor.Name == "Red");
+                typeof(CustomControls.frmColor).GetMethod("_Label_Click", flags).Invoke(popUp, new object[] { red, EventArgs.Empty });
+                Assert.Equal(Color.Red, ld.DesignItemsList[0].ForeColor);
+
+                // When the pop-up loses the focus (the window manager deactivates it) it closes, and
+                // the item keeps its colour.
+                menuColor.PerformClick();
+                popUp = CustomControls.frmColor.frmColorBuild;
+                typeof(Form).GetMethod("OnDeactivate", flags).Invoke(popUp, new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                Assert.True(popUp.IsDisposed);
+                Assert.Equal(Color.Red, ld.DesignItemsList[0].ForeColor);
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void DataCheckOpensAsAMaximisedChildOfTheMainWindow()
         {
             GARDENORDesignSystem main = new GARDENORDesignSystem(string.Empty);

@@ -91,6 +91,32 @@ namespace DalveRex.Tests
         }
 
         [Fact]
+        public void PrintingAllDataInSequencesCountsEveryRecordOfTheSource()
+        {
+            string dataFile = Path.GetTempFileName();
+            File.WriteAllText(dataFile, "name\nALPHA\nBRAVO\nCHARLIE\nDELTA\n", Encoding.UTF8);
+            LabelDesigner ld = new LabelDesigner();
+            ld.DataSourceList.Add(new DataSource { DataSourceName = "names", DataSourceType = "Text", DataSourceFilePath = dataFile, Separator = ",", IsFirstRowColumnName = true, IsUse = true });
+            new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 200, 40), "Text");
+            DesignCore.Other.Label label = ld.LabelInfo;
+            label.PrinterName = "PDF";
+            label.isUseDataSource = true;
+            label.isPrintAllData = true;
+            label.printSequenceQty = 2;
+
+            string[] before = Directory.GetFiles(PdfOut);
+            DocumentPrint dp = new DocumentPrint();
+            dp.LabelInfo = label;
+            dp.DesignItemsList = ld.DesignItemsList;
+            dp.DataSourceList = ld.DataSourceList;
+            dp.IsOpenPrintSetForm = false;
+            Assert.True(dp.Print());
+            // Four records in two sequences, one label a sheet.
+            Assert.Contains("Pages:           8", Run("pdfinfo", WaitForPdf(before)));
+            File.Delete(dataFile);
+        }
+
+        [Fact]
         public void APreviewLeavesTheSerialNumbersForThePrint()
         {
             LabelDesigner ld = new LabelDesigner();
@@ -119,6 +145,44 @@ namespace DalveRex.Tests
             dp.PrintView();
             closer.Dispose();
             Assert.Equal("7", text.ItemSerialNumber.SNCurrentValue);
+        }
+
+        [Fact]
+        public void AJobThatFailsWhilePrintingEndsInScreenModeWithItsError()
+        {
+            LabelDesigner ld = new LabelDesigner();
+            new DesignCoreUtility().DesignDraw(ld, new RectangleF(10, 10, 200, 40), "Text");
+            // A serial number without a fill character cannot be built, so the first page fails.
+            ld.DesignItemsList[0].DataSourceType = enumDataSourceType.SerialData;
+            ld.DesignItemsList[0].ItemSerialNumber.SNFillCharacter = "";
+            ld.LabelInfo.PrinterName = "PDF";
+            DocumentPrint dp = new DocumentPrint();
+            dp.LabelInfo = ld.LabelInfo;
+            dp.DesignItemsList = ld.DesignItemsList;
+            dp.DataSourceList = ld.DataSourceList;
+            dp.IsOpenPrintSetForm = false;
+            string shown = null;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        shown = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + f.Text;
+                        f.Close();
+                        return;
+                    }
+            };
+            closer.Start();
+            Assert.True(dp.Print());
+            for (int i = 0; i < 100 && shown == null; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+            closer.Dispose();
+            Assert.NotNull(shown);
+            Assert.Equal(enumOutputMode.OutputMode_Screen, Const.OutputMode);
         }
 
         [Fact]

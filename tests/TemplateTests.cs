@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DalveRex;
 using DesignCore;
@@ -146,8 +147,18 @@ namespace DalveRex.Tests
                     form.Show();
                     ((TextBox)typeof(DateFormatSet).GetField("txtDateFormatName", flags).GetValue(form)).Text = "丙";
                     ((Button)typeof(DateFormatSet).GetField("btnSaveSetInfo", flags).GetValue(form)).PerformClick();
-                    Assert.Equal("丙", ((ListBox)typeof(DateFormatSet).GetField("lbxFormatList", flags).GetValue(form)).SelectedItem);
+                    ListBox list = (ListBox)typeof(DateFormatSet).GetField("lbxFormatList", flags).GetValue(form);
+                    Assert.Equal("丙", list.SelectedItem);
                     Assert.Equal("J", ((System.Data.DataTable)typeof(DateFormatSet).GetField("dtYear", flags).GetValue(form)).Rows[0]["YearValue"]);
+
+                    // Renamed to the other format's name, it is refused with a message.
+                    Timer closer = new Timer { Interval = 100 };
+                    closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) { f.Close(); return; } };
+                    closer.Start();
+                    ((TextBox)typeof(DateFormatSet).GetField("txtDateFormatName", flags).GetValue(form)).Text = "乙";
+                    ((Button)typeof(DateFormatSet).GetField("btnSaveSetInfo", flags).GetValue(form)).PerformClick();
+                    closer.Dispose();
+                    Assert.Equal(new object[] { "丙", "乙" }, list.Items.Cast<object>().ToArray());
                 }
                 finally
                 {
@@ -193,6 +204,15 @@ namespace DalveRex.Tests
             p = null;
             DesignCoreUtility.LoadSystemParameterInfo(ref p);
             Assert.Equal("1433", p.SysDataSourceParameter.DBServerPort);
+
+            // Saved again with less in it, the file holds only the new settings.
+            long seeded = new FileInfo(file).Length;
+            p.SameDataSources.Columns.Add("校对数据");
+            for (int i = 0; i < 500; i++) p.SameDataSources.Rows.Add("A" + i);
+            DesignCoreUtility.SaveSystemParameterInfo(p);
+            p.SameDataSources.Rows.Clear();
+            DesignCoreUtility.SaveSystemParameterInfo(p);
+            Assert.True(new FileInfo(file).Length < seeded + 1000);
             File.Delete(file);
         }
     }

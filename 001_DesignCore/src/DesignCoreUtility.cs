@@ -831,7 +831,7 @@ namespace DesignCore
         {
             string filePath = Application.StartupPath + "\\" + "_info.sys";
             byte[] buff = Utility.SysSerialize.SerializeBinary<SystemParameterInfoManage>(_systemParameterInfoManage);
-            System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);//实例化 FileStream  
+            System.IO.FileStream stream = new System.IO.FileStream(filePath, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite);//实例化 FileStream  
             stream.Write(buff, 0, buff.Length);
             stream.Close();
             stream.Dispose();

@@ -497,6 +497,7 @@ namespace DesignCore
                     }
                 }
             }
+            gph.Dispose();
             return result;
         }
 

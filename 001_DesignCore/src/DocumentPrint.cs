@@ -136,8 +136,9 @@ namespace DesignCore
                     else if (LabelInfo.printSequenceQty > 1 && LabelInfo.isUseDataSource)
                     {
                         // The record range is inclusive. For start 6 and end 10 that is 5 records,
-                        // and with 3 sequences and 2 copies it gives 3*5*2 = 30 labels.
-                        printDataRecordTotalQty = LabelInfo.printEndNo - LabelInfo.printStartNo + 1;
+                        // and with 3 sequences and 2 copies it gives 3*5*2 = 30 labels. Printing
+                        // all data takes the TotalCount of the source in use instead.
+                        printDataRecordTotalQty = LabelInfo.isPrintAllData ? DataSourceList.Find(t => t.IsUse).TotalCount : LabelInfo.printEndNo - LabelInfo.printStartNo + 1;
                         printLabelTotalQty = LabelInfo.printSequenceQty * printDataRecordTotalQty * LabelInfo.printCopiesQty;
                     }
                     else if (LabelInfo.printSequenceQty > 1)
@@ -195,7 +196,7 @@ namespace DesignCore
                 }
                 else if (LabelInfo.printSequenceQty > 1 && LabelInfo.isUseDataSource)
                 {
-                    printDataRecordTotalQty = LabelInfo.printEndNo - LabelInfo.printStartNo + 1;
+                    printDataRecordTotalQty = LabelInfo.isPrintAllData ? DataSourceList.Find(t => t.IsUse).TotalCount : LabelInfo.printEndNo - LabelInfo.printStartNo + 1;
                     printLabelTotalQty = LabelInfo.printSequenceQty * printDataRecordTotalQty * LabelInfo.printCopiesQty;
                 }
                 else if (LabelInfo.printSequenceQty > 1)
@@ -324,11 +325,17 @@ namespace DesignCore
             if (!isCancel)
             {
                 // Printing runs on a worker thread, so this method returns true once the job has
-                // started, not when it has finished.
+                // started, not when it has finished. A job that fails there ends in screen output
+                // mode with its error shown.
                 BackgroundWorker bgw = new BackgroundWorker();
                 bgw.DoWork += new DoWorkEventHandler(delegate(object sender, DoWorkEventArgs e)
                 {
                     bgw_DoWork(_printDocument);
+                });
+                bgw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(delegate(object sender, RunWorkerCompletedEventArgs e)
+                {
+                    Const.OutputMode = DesignCore.enumOutputMode.OutputMode_Screen;
+                    if (e.Error != null) System.Windows.Forms.MessageBox.Show("打印失败，请检查!" + e.Error.Message);
                 });
                 bgw.RunWorkerAsync();
                 return true;

@@ -393,6 +393,8 @@ namespace DalveRex
             Point p = this.PointToScreen(new Point(this.ClientSize.Width / 2, this.menuStrip1.Bottom));
             fc.X = p.X;
             fc.Y = p.Y;
+            // Closing the pop-up without a pick hands back this colour, so the item keeps its own.
+            if (ActiveDesignForm.labelDesigner1.CurrentSelectedDesignItem != null) fc.SelectColor = ActiveDesignForm.labelDesigner1.CurrentSelectedDesignItem.ForeColor;
             fc.SelectedColor -= new SelectedColorEventHandler(frmColor_SelectedColor);
             fc.SelectedColor += new SelectedColorEventHandler(frmColor_SelectedColor);
             fc.Show();

@@ -869,6 +869,7 @@ namespace DesignCore.Barcode
                     Image errorImage = DesignCore.Properties.Resources.Error;
                     g.DrawImage(errorImage, new PointF(this._rectangle.X, this._rectangle.Y - fontHeight));
                     g.DrawString(ObjectErrorInfo, font, ItemDesignSolidBrush, new PointF(this._rectangle.X + 30, this._rectangle.Y - fontHeight));
+                    font.Dispose();
                 }
             }
 
@@ -1781,6 +1782,7 @@ namespace DesignCore.Barcode
                     Image errorImage = DesignCore.Properties.Resources.Error;
                     g.DrawImage(errorImage, new PointF(this._rectangle.X, this._rectangle.Y - fontHeight));
                     g.DrawString(ObjectErrorInfo, font, ItemDesignSolidBrush, new PointF(this._rectangle.X + 30, this._rectangle.Y - fontHeight));
+                    font.Dispose();
                 }
 
             }
@@ -1965,6 +1967,7 @@ namespace DesignCore.Barcode
                     float fontHeight = font.GetHeight(g) + 2;
                     g.DrawImage(DesignCore.Properties.Resources.Error, new PointF(this._rectangle.X, this._rectangle.Y - fontHeight));
                     g.DrawString(ObjectErrorInfo, font, new SolidBrush(Color.Red), new PointF(this._rectangle.X + 30, this._rectangle.Y - fontHeight));
+                    font.Dispose();
                 }
             }
 
@@ -2503,6 +2506,7 @@ namespace DesignCore.Barcode
                 RectangleF rectF = new RectangleF(textRect.X + i * charWidh, textRect.Y, charWidh, textRect.Height);
                 g.DrawString(text[i].ToString(), drawFont, ItemDesignSolidBrush, rectF, _stringFormat);
             }
+            if (isShrink) drawFont.Dispose();
         }
 
         /// <summary>

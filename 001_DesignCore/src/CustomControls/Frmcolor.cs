@@ -113,7 +113,7 @@ namespace CustomControls
             this.Text = "选择颜色";
             this.TopMost = true;
             this.Load += new System.EventHandler(this.frmColor_Load);
-            this.Leave += new System.EventHandler(this.frmColor_Leave);
+            this.Deactivate += new System.EventHandler(this.frmColor_Leave);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmColor_FormClosing);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -251,8 +251,8 @@ namespace CustomControls
         private void btnMoreColor_Click(object sender, System.EventArgs e)
         {
             // Unhooked first so the modal dialog taking focus does not close the pop-up while it
-            // is open.
-            this.Leave -= frmColor_Leave;
+            // is open; hooked again when the dialog closes.
+            this.Deactivate -= frmColor_Leave;
             ColorDialog a = new ColorDialog();
             a.Color = selectColor;
             if (a.ShowDialog() == DialogResult.OK)
@@ -265,12 +265,13 @@ namespace CustomControls
                     this.Close();
                 }
             }
+            this.Deactivate += frmColor_Leave;
         }
 
         private void frmColor_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Runs on every close, including losing focus, so subscribers receive the current
-            // colour even when nothing new was picked.
+            // colour (the one the caller set in SelectColor) even when nothing new was picked.
             if (_SelectedColor != null)
                 _SelectedColor(selectColor);
         }

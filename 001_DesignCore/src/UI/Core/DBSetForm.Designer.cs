@@ -1116,7 +1116,7 @@ namespace DesignCore.UI.Core
             this.txtOracleDBServerPort.Size = new System.Drawing.Size(70, 21);
             this.txtOracleDBServerPort.TabIndex = 11;
             this.txtOracleDBServerPort.Value = new decimal(new int[] {
-            1433,
+            1521,
             0,
             0,
             0});

@@ -192,6 +192,12 @@ namespace DesignCore.UI.Core
             if (lbxFormatList.Items.Count > 0 && lbxFormatList.SelectedItem != null)
             {
                 string selectedFormatName = lbxFormatList.SelectedItem.ToString();
+                // A new name that another stored format already has is refused, as in btnCreate.
+                if (!txtDateFormatName.Text.Equals(selectedFormatName) && ds.Tables["DateMain"].Select(string.Format("Name='{0}'", txtDateFormatName.Text.Replace("'", "''"))).Length > 0)
+                {
+                    MessageBox.Show("格式名称已存在，请重新定义。");
+                    return;
+                }
                 // Looks the format up by the name it had when selected, so the rename at the next
                 // step does not affect the lookup.
                 DataRow[] dr_Info = ds.Tables["DateMain"].Select(string.Format("Name='{0}'", selectedFormatName.Replace("'", "''")));

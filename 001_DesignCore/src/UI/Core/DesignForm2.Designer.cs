@@ -186,7 +186,7 @@ namespace DesignCore.UI.Core
                 }
                 else if (labelDesigner1.LabelInfo.printSequenceQty > 1 && labelDesigner1.LabelInfo.isUseDataSource)  //如果顺序打印条码数大于1  并且使用数据源
                 {
-                    printDataRecordTotalQty = labelDesigner1.LabelInfo.printEndNo - labelDesigner1.LabelInfo.printStartNo + 1;
+                    printDataRecordTotalQty = labelDesigner1.LabelInfo.isPrintAllData ? labelDesigner1.DataSourceList.Find(t => t.IsUse).TotalCount : labelDesigner1.LabelInfo.printEndNo - labelDesigner1.LabelInfo.printStartNo + 1;
 
                     printLabelTotalQty = labelDesigner1.LabelInfo.printSequenceQty * printDataRecordTotalQty * labelDesigner1.LabelInfo.printCopiesQty;
                 }
@@ -327,6 +327,12 @@ namespace DesignCore.UI.Core
                 bgw.DoWork += delegate
                 {
                     bgw_DoWork(_printDocument);
+                };
+                // 打印出错时回到屏幕输出方式并提示错误
+                bgw.RunWorkerCompleted += delegate(object sender, RunWorkerCompletedEventArgs e)
+                {
+                    Const.OutputMode = enumOutputMode.OutputMode_Screen;
+                    if (e.Error != null) MessageBox.Show("打印失败，请检查!" + e.Error.Message);
                 };
                 bgw.RunWorkerAsync();
             }

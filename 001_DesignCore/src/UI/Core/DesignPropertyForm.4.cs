@@ -342,7 +342,7 @@ namespace DesignCore.UI.Core
             if (CurrentDesignItem == null)
                 return;
 
-            // The Graphics object is used only for measuring and is not disposed here.
+            // The Graphics object is used only for measuring and is released at the end.
             System.Drawing.Graphics g = this.CreateGraphics();
 
             if (radCodeText_Show.Checked)           // 显示文本
@@ -378,6 +378,7 @@ namespace DesignCore.UI.Core
                     }
                 }
             }
+            g.Dispose();
         }
         #endregion
 

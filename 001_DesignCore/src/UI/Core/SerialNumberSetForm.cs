@@ -344,6 +344,7 @@ namespace DesignCore.UI.Core
             {
                 _UserDefinedDateFormat = dateFormatSet.SelectedDateFormat;
             }
+            dateFormatSet.Dispose();
         }
 
         /// <summary>

@@ -1293,7 +1293,7 @@ namespace DesignCore.UI.DataCheck
                 {
                     //判断扫描间隔的时间。
                     if (_systemParameterInfoManage.ScanIntervalTime != 0 && (DateTime.Now - SysUtility.GetDatetime(dr[0]["处理时间"].ToString())).TotalMilliseconds <= _systemParameterInfoManage.ScanIntervalTime)
-                        return;
+                        continue;
 
                     // dr.Length counts earlier accepted copies; with CodeRepeatCount 2 the first
                     // read is accepted, the second is accepted, and the third is a repeat code.
