@@ -537,10 +537,10 @@ namespace DesignCore
             byte[] buff = new byte[stream.Length];
 
             stream.Read(buff, 0, buff.Length);
-            _printingTemplate = Utility.SysSerialize.DeserializeBinary<PrintingTemplate>(buff);
             stream.Close();
             stream.Dispose();
             stream = null;
+            _printingTemplate = Utility.SysSerialize.DeserializeBinary<PrintingTemplate>(buff);
 
             _designForm.labelDesigner1.DesignItemsList = _printingTemplate.DesignItems;
             _designForm.labelDesigner1.LabelInfo = _printingTemplate.Label;
@@ -558,10 +558,10 @@ namespace DesignCore
             byte[] buff = new byte[stream.Length];
 
             stream.Read(buff, 0, buff.Length);
-            _printingTemplate = Utility.SysSerialize.DeserializeBinary<PrintingTemplate>(buff);
             stream.Close();
             stream.Dispose();
             stream = null;
+            _printingTemplate = Utility.SysSerialize.DeserializeBinary<PrintingTemplate>(buff);
 
             return _printingTemplate;
         }
@@ -577,10 +577,10 @@ namespace DesignCore
             byte[] buff = new byte[stream.Length];
 
             stream.Read(buff, 0, buff.Length);
-            _printingTemplate = Utility.SysSerialize.DeserializeBinary<PrintingTemplate>(buff);
             stream.Close();
             stream.Dispose();
             stream = null;
+            _printingTemplate = Utility.SysSerialize.DeserializeBinary<PrintingTemplate>(buff);
 
             return _printingTemplate.DataSourceList;
         }

@@ -544,6 +544,7 @@ namespace DesignCore
         protected virtual void CreateControlHandleGraphicsPath(Matrix matrix)
         {
             //**设置8个外置小矩形 2009-03-16新增
+            if (_controlHandleGraphicsPath != null) _controlHandleGraphicsPath.Dispose();
             _controlHandleGraphicsPath = new GraphicsPath();
             _controlHandlePointList = new List<PointF>();
             _controlHandleRectangleFList = new List<RectangleF>();
@@ -569,6 +570,7 @@ namespace DesignCore
             _controlHandlePointList.Add(pathTmp.PathPoints[10]);
             _controlHandlePointList.Add(pathTmp.PathPoints[12]);
             _controlHandlePointList.Add(pathTmp.PathPoints[14]);
+            pathTmp.Dispose();
 
             //创建矩形对象
             for (int i = 0; i < 8; i++)

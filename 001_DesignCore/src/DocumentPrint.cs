@@ -169,6 +169,7 @@ namespace DesignCore
                 {
                     isCancel = true;
                 }
+                printSetForm.Dispose();
             }
             else
             {
@@ -368,6 +369,7 @@ namespace DesignCore
                 DesignItemsList = DesignItemsList.Clone();
                 ppd.Document = _printDocument;
                 ppd.ShowDialog();
+                ppd.Dispose();
                 DesignItemsList = designItems;
                 Const.OutputMode = DesignCore.enumOutputMode.OutputMode_Screen;
             }

@@ -187,6 +187,7 @@ namespace DesignCore.Charts
             gp.AddRectangle(GetControlHandleRectangle(PointEndPixelValue));
             gp.FillMode = FillMode.Winding;
             g.FillPath(Brushes.DarkGreen, gp);
+            gp.Dispose();
 
 
 

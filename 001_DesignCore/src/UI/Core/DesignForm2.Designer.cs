@@ -217,6 +217,7 @@ namespace DesignCore.UI.Core
             {
                 isCancel = true;
             }
+            pForm.Dispose();
             return printDocument;
         }
 
@@ -364,6 +365,7 @@ namespace DesignCore.UI.Core
                 PrintPreviewDialog ppd = new PrintPreviewDialog();
                 ppd.Document = ppv;
                 ppd.ShowDialog();
+                ppd.Dispose();
 
                 labelDesigner1.DesignItemsList = copyDesignItems;
                 Const.OutputMode = enumOutputMode.OutputMode_Screen;
@@ -395,7 +397,7 @@ namespace DesignCore.UI.Core
         /// </summary>
         private void panelDesigner_MouseWheel(object sender, MouseEventArgs e)
         {
-            rulerV.StartValue =(int)DesignCoreUtility.PixelConvertMillimeter(panelDesigner.VerticalScroll.Value);
+            rulerV.StartValue = panelDesigner.VerticalScroll.Value;
         }
 
         /// <summary>

@@ -528,6 +528,7 @@ namespace DesignCore.UI.Core
             // The dialog edits the shared DataSourceList, and the combo box is refreshed
             // afterwards whatever the dialog result.
             dbsource.ShowDialog();
+            dbsource.Dispose();
             LoadDataSourceList();
         }
         // 加载数据源列表

@@ -152,6 +152,7 @@ namespace DesignCore.UI.DataCheck
             { 
                 txtScanReCodeVoice.Text = OpenFileDialogCtrl.FileName;
             }
+            OpenFileDialogCtrl.Dispose();
         }
 
         private void btnScanErrorCodeVoiceFind_Click(object sender, EventArgs e)
@@ -167,6 +168,7 @@ namespace DesignCore.UI.DataCheck
             {
                 txtScanErrorCodeVoice.Text = OpenFileDialogCtrl.FileName;
             }
+            OpenFileDialogCtrl.Dispose();
         }
 
         private void btnSongScanReCodeVoice_Click(object sender, EventArgs e)
