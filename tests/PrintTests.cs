@@ -71,11 +71,7 @@ namespace DalveRex.Tests
             DesignCoreUtility.SetDesignItemsDataSource_CurrentDataIndex(ld.DesignItemsList, label.printStartNo);
 
             string[] before = Directory.GetFiles(PdfOut);
-            DocumentPrint dp = new DocumentPrint();
-            dp.LabelInfo = label;
-            dp.DesignItemsList = ld.DesignItemsList;
-            dp.DataSourceList = ld.DataSourceList;
-            dp.IsOpenPrintSetForm = false;
+            DocumentPrint dp = Printer(ld);
             Assert.True(dp.Print());
 
             string pdf = WaitForPdf(before);
@@ -105,11 +101,7 @@ namespace DalveRex.Tests
             label.printSequenceQty = 2;
 
             string[] before = Directory.GetFiles(PdfOut);
-            DocumentPrint dp = new DocumentPrint();
-            dp.LabelInfo = label;
-            dp.DesignItemsList = ld.DesignItemsList;
-            dp.DataSourceList = ld.DataSourceList;
-            dp.IsOpenPrintSetForm = false;
+            DocumentPrint dp = Printer(ld);
             Assert.True(dp.Print());
             // Four records in two sequences, one label a sheet.
             Assert.Contains("Pages:           8", Run("pdfinfo", WaitForPdf(before)));
@@ -129,11 +121,7 @@ namespace DalveRex.Tests
             ld.LabelInfo.PrinterName = "PDF";
             ld.LabelInfo.printSequenceQty = 3;
 
-            DocumentPrint dp = new DocumentPrint();
-            dp.LabelInfo = ld.LabelInfo;
-            dp.DesignItemsList = ld.DesignItemsList;
-            dp.DataSourceList = ld.DataSourceList;
-            dp.IsOpenPrintSetForm = false;
+            DocumentPrint dp = Printer(ld);
             // The preview is closed half a second after it opens, when it has rendered its pages.
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 500 };
             closer.Tick += (s, e) =>
@@ -156,11 +144,7 @@ namespace DalveRex.Tests
             ld.DesignItemsList[0].DataSourceType = enumDataSourceType.SerialData;
             ld.DesignItemsList[0].ItemSerialNumber.SNFillCharacter = "";
             ld.LabelInfo.PrinterName = "PDF";
-            DocumentPrint dp = new DocumentPrint();
-            dp.LabelInfo = ld.LabelInfo;
-            dp.DesignItemsList = ld.DesignItemsList;
-            dp.DataSourceList = ld.DataSourceList;
-            dp.IsOpenPrintSetForm = false;
+            DocumentPrint dp = Printer(ld);
             string shown = null;
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (s, e) =>
@@ -195,11 +179,7 @@ namespace DalveRex.Tests
             label.printCopiesQty = 20000;
 
             string[] before = Directory.GetFiles(PdfOut);
-            DocumentPrint dp = new DocumentPrint();
-            dp.LabelInfo = label;
-            dp.DesignItemsList = ld.DesignItemsList;
-            dp.DataSourceList = ld.DataSourceList;
-            dp.IsOpenPrintSetForm = false;
+            DocumentPrint dp = Printer(ld);
             Assert.True(dp.Print());
             Thread.Sleep(300);
             Const.StopPrint = true;
@@ -209,6 +189,15 @@ namespace DalveRex.Tests
             File.Delete(pdf);
             int pages = int.Parse(info.Split('\n').First(l => l.StartsWith("Pages:")).Substring(6).Trim());
             Assert.InRange(pages, 1, 19999);
+        }
+
+        /// <summary>
+        /// Prints the designer's label, items and sources as the design window does, without the
+        /// print dialog.
+        /// </summary>
+        private static DocumentPrint Printer(LabelDesigner ld)
+        {
+            return new DocumentPrint { LabelInfo = ld.LabelInfo, DesignItemsList = ld.DesignItemsList, DataSourceList = ld.DataSourceList, IsOpenPrintSetForm = false };
         }
 
         /// <summary>
