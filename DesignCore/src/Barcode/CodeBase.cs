@@ -1115,7 +1115,7 @@ namespace DesignCore.Barcode
                     if (GetType().Name.Equals("ITF25"))
                     {
                         float lineHeight = this.CodeSupportingStripsSize * minW;
-                        float lineSao = this.CodeNonPrintAreaSize * minW;
+                        float nonPrintAreaWidth = this.CodeNonPrintAreaSize * minW;
                         switch (this.CodeSupportingStripsType)
                         {
                             case "无":
@@ -1124,14 +1124,14 @@ namespace DesignCore.Barcode
                                 // A pen draws centred on its line, so each line is placed half a
                                 // thickness outside the bars. This keeps the whole strip clear of
                                 // the bars.
-                                g.DrawLine(new Pen(this.ForeColor, lineHeight), this._rectangleBarcode.X - lineSao, this._rectangleBarcode.Y - lineHeight / 2, this._rectangleBarcode.Right + lineSao, this._rectangleBarcode.Y - lineHeight / 2);//上线
-                                g.DrawLine(new Pen(this.ForeColor, lineHeight), this._rectangleBarcode.X - lineSao, this._rectangleBarcode.Bottom + lineHeight / 2, this._rectangleBarcode.Right + lineSao, this._rectangleBarcode.Bottom + lineHeight / 2);//下线
+                                g.DrawLine(new Pen(this.ForeColor, lineHeight), this._rectangleBarcode.X - nonPrintAreaWidth, this._rectangleBarcode.Y - lineHeight / 2, this._rectangleBarcode.Right + nonPrintAreaWidth, this._rectangleBarcode.Y - lineHeight / 2);//上线
+                                g.DrawLine(new Pen(this.ForeColor, lineHeight), this._rectangleBarcode.X - nonPrintAreaWidth, this._rectangleBarcode.Bottom + lineHeight / 2, this._rectangleBarcode.Right + nonPrintAreaWidth, this._rectangleBarcode.Bottom + lineHeight / 2);//下线
                                 break;
                             case "方框":
                                 // The frame is offset by half a thickness and widened by the
                                 // overhang on both sides plus one full thickness. Its inner edge
                                 // therefore sits where the strips' ends would be.
-                                g.DrawRectangle(new Pen(this.ForeColor, lineHeight), this._rectangleBarcode.X - lineSao - lineHeight / 2, this._rectangleBarcode.Y - lineHeight / 2, this._rectangleBarcode.Width + lineSao * 2 + lineHeight, this._rectangleBarcode.Height + lineHeight);//矩形
+                                g.DrawRectangle(new Pen(this.ForeColor, lineHeight), this._rectangleBarcode.X - nonPrintAreaWidth - lineHeight / 2, this._rectangleBarcode.Y - lineHeight / 2, this._rectangleBarcode.Width + nonPrintAreaWidth * 2 + lineHeight, this._rectangleBarcode.Height + lineHeight);//矩形
                                 break;
                         }
                     }
@@ -1143,7 +1143,7 @@ namespace DesignCore.Barcode
                     MeasureFullBarcodeTextSize(g);
 
                     ItemDesignSolidBrush = new SolidBrush(textObj.ForeColor);
-                    string String = textObj.TextValue;
+                    string text = textObj.TextValue;
                     // Code39 and ITF25 append the check code, while EAN and UPC insert it between
                     // the main digits and the supplement. Example: text "12345678901234",
                     // CodeTextStandardLenght 12, supplement length 2 and check "5" give
@@ -1151,18 +1151,18 @@ namespace DesignCore.Barcode
                     // string and must stay in step with this code.
                     if ((GetType().Name.Equals("Code39") || GetType().Name.Equals("ITF25")) && IsShowCheckCode)
                     {
-                        String += CheckCode;
+                        text += CheckCode;
                     }
                     else if ((GetType().Name.Equals("EAN13") || GetType().Name.Equals("EAN8") || GetType().Name.Equals("UPCA") || GetType().Name.Equals("UPCE"))
                              && IsShowCheckCode)
                     {
-                        String = String.Substring(0, CodeTextStandardLenght) + CheckCode + String.Substring(String.Length - CodeSupplementalLenght, CodeSupplementalLenght);
+                        text = text.Substring(0, CodeTextStandardLenght) + CheckCode + text.Substring(text.Length - CodeSupplementalLenght, CodeSupplementalLenght);
                     }
 
                     // Start and end characters wrap the text after the check code has been added.
                     if ((GetType().Name.Equals("Codabar") || GetType().Name.Equals("Code39")) && IsShowStartEndCodeCharacter)
                     {
-                        String = StartCharacter + String + EndCharacter;
+                        text = StartCharacter + text + EndCharacter;
                     }
 
                     string drawText = "";
@@ -1182,10 +1182,10 @@ namespace DesignCore.Barcode
                                 // EAN13: the first digit sits left of the bars, in a box one digit
                                 // wide plus two PrepositionCodeInterval modules. Its background
                                 // starts one interval in and is one interval wider than the digit.
-                                drawText = String.Substring(0, 1);
+                                drawText = text.Substring(0, 1);
                                 drawTextWidth = g.MeasureString(drawText, TextObject.TextFont, new Point(0, 0), sf).Width;
                                 rectWidth = drawTextWidth + PrepositionCodeInterval * minW * 2;
-                                rectText = new RectangleF(_rectangleBarcode.Left - rectWidth, this._rectangleText.Top, rectWidth, this._rectangleText.Height); ;
+                                rectText = new RectangleF(_rectangleBarcode.Left - rectWidth, this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
                                 {
                                     ItemDesignGraphicsPath = new GraphicsPath();
@@ -1203,7 +1203,7 @@ namespace DesignCore.Barcode
                                 // Digits 2–7 span modules 3 to 46, and digits 8–13 span modules 49
                                 // to 92. These indices count from the first character of the bar
                                 // string.
-                                drawText = String.Substring(1, 6);
+                                drawText = text.Substring(1, 6);
                                 rectWidth = dicX[46f] - dicX[3f];
                                 rectText = new RectangleF(dicX[3f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
@@ -1221,11 +1221,11 @@ namespace DesignCore.Barcode
                                 DrawTextInRectangle(g, rectText, drawText, sf, false);
 
                                 // The last group has 6 digits when the check code is shown and 5
-                                // otherwise. String must be at least that long, or Substring
+                                // otherwise. The text must be at least that long, or Substring
                                 // throws.
-                                drawText = String.Substring(7, IsShowCheckCode ? 6 : 5);
+                                drawText = text.Substring(7, IsShowCheckCode ? 6 : 5);
                                 rectWidth = dicX[92f] - dicX[49f];
-                                rectText = new RectangleF(dicX[49f], this._rectangleText.Top, rectWidth, this._rectangleText.Height); ;
+                                rectText = new RectangleF(dicX[49f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
                                 {
                                     ItemDesignGraphicsPath = new GraphicsPath();
@@ -1248,7 +1248,7 @@ namespace DesignCore.Barcode
                                 // rectangle's right edge.
                                 if (CodeSupplementalLenght > 0)
                                 {
-                                    drawText = String.Substring(String.Length - CodeSupplementalLenght, CodeSupplementalLenght);
+                                    drawText = text.Substring(text.Length - CodeSupplementalLenght, CodeSupplementalLenght);
                                     if (CodeSupplementalLenght == 2)
                                     {
                                         rectWidth = this._rectangleBarcode.Right - dicX[dicX.Count - 20];
@@ -1329,7 +1329,7 @@ namespace DesignCore.Barcode
                             // digits 5–8 span modules 35 to 64. The last group loses one digit
                             // when the check code is hidden.
                             case "EAN8":
-                                drawText = String.Substring(0, 4);
+                                drawText = text.Substring(0, 4);
                                 rectWidth = dicX[32f] - dicX[3f];
                                 rectText = new RectangleF(dicX[3f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
@@ -1346,7 +1346,7 @@ namespace DesignCore.Barcode
 
                                 DrawTextInRectangle(g, rectText, drawText, sf, false);
 
-                                drawText = String.Substring(4, IsShowCheckCode ? 4 : 3);
+                                drawText = text.Substring(4, IsShowCheckCode ? 4 : 3);
                                 rectWidth = dicX[64f] - dicX[35f];
                                 rectText = new RectangleF(dicX[35f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
@@ -1365,7 +1365,7 @@ namespace DesignCore.Barcode
 
                                 if (CodeSupplementalLenght > 0)
                                 {
-                                    drawText = String.Substring(String.Length - CodeSupplementalLenght, CodeSupplementalLenght);
+                                    drawText = text.Substring(text.Length - CodeSupplementalLenght, CodeSupplementalLenght);
                                     if (CodeSupplementalLenght == 2)
                                     {
                                         rectWidth = this._rectangleBarcode.Right - dicX[dicX.Count - 20];
@@ -1441,7 +1441,7 @@ namespace DesignCore.Barcode
                             // UPCA: the first digit is outside on the left in a 75% font (shrink
                             // is true). Two 5-digit groups follow, at modules 10–46 and 49–85.
                             case "UPCA":
-                                drawText = String.Substring(0, 1);
+                                drawText = text.Substring(0, 1);
                                 drawTextWidth = g.MeasureString(drawText, TextObject.TextFont, new Point(0, 0), sf).Width;
                                 rectWidth = drawTextWidth + PrepositionCodeInterval * minW * 2;
                                 rectText = new RectangleF(_rectangleBarcode.Left - rectWidth, this._rectangleText.Top, rectWidth, this._rectangleText.Height);
@@ -1459,7 +1459,7 @@ namespace DesignCore.Barcode
 
                                 DrawTextInRectangle(g, rectText, drawText, sf, true);
 
-                                drawText = String.Substring(1, 5);
+                                drawText = text.Substring(1, 5);
                                 rectWidth = dicX[46f] - dicX[10f];
                                 rectText = new RectangleF(dicX[10f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
@@ -1476,7 +1476,7 @@ namespace DesignCore.Barcode
 
                                 DrawTextInRectangle(g, rectText, drawText, sf, false);
 
-                                drawText = String.Substring(6, 5);
+                                drawText = text.Substring(6, 5);
                                 rectWidth = dicX[85f] - dicX[49f];
                                 rectText = new RectangleF(dicX[49f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
@@ -1499,7 +1499,7 @@ namespace DesignCore.Barcode
                                 // edge.
                                 if (IsShowCheckCode)
                                 {
-                                    drawText = String.Substring(11, 1);
+                                    drawText = text.Substring(11, 1);
                                     drawTextWidth = g.MeasureString(drawText, TextObject.TextFont, new Point(0, 0), sf).Width;
                                     rectWidth = drawTextWidth + PrepositionCodeInterval * minW * 2;
                                     rectText = new RectangleF(CodeSupplementalLenght == 0 ? this._rectangleBarcode.Right : dicX[95f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
@@ -1520,7 +1520,7 @@ namespace DesignCore.Barcode
 
                                 if (CodeSupplementalLenght > 0)
                                 {
-                                    drawText = String.Substring(String.Length - CodeSupplementalLenght, CodeSupplementalLenght);
+                                    drawText = text.Substring(text.Length - CodeSupplementalLenght, CodeSupplementalLenght);
                                     if (CodeSupplementalLenght == 2)
                                     {
                                         rectWidth = this._rectangleBarcode.Right - dicX[dicX.Count - 20];
@@ -1612,7 +1612,7 @@ namespace DesignCore.Barcode
                                 }
                                 DrawTextInRectangle(g, rectText, drawText, sf, true);
 
-                                drawText = String.Substring(0, 6);
+                                drawText = text.Substring(0, 6);
                                 rectWidth = dicX[46f] - dicX[3f];
                                 rectText = new RectangleF(dicX[3f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
                                 if (textObj.IsFill || textObj.IsBlackAndWhite)
@@ -1633,7 +1633,7 @@ namespace DesignCore.Barcode
                                 // 51-module main symbol when a supplement follows.
                                 if (IsShowCheckCode)
                                 {
-                                    drawText = String.Substring(6, 1);
+                                    drawText = text.Substring(6, 1);
                                     drawTextWidth = g.MeasureString(drawText, TextObject.TextFont, new Point(0, 0), sf).Width;
                                     rectWidth = drawTextWidth + PrepositionCodeInterval * minW * 2;
                                     rectText = new RectangleF(CodeSupplementalLenght == 0 ? this._rectangleBarcode.Right : dicX[51f], this._rectangleText.Top, rectWidth, this._rectangleText.Height);
@@ -1654,7 +1654,7 @@ namespace DesignCore.Barcode
 
                                 if (CodeSupplementalLenght > 0)
                                 {
-                                    drawText = String.Substring(String.Length - CodeSupplementalLenght, CodeSupplementalLenght);
+                                    drawText = text.Substring(text.Length - CodeSupplementalLenght, CodeSupplementalLenght);
                                     if (CodeSupplementalLenght == 2)
                                     {
                                         rectWidth = this._rectangleBarcode.Right - dicX[dicX.Count - 20];
@@ -1747,9 +1747,9 @@ namespace DesignCore.Barcode
                                     ItemDesignSolidBrush = new SolidBrush(textObj.ForeColor);
 
                                 if (TextObject.Alignment == enumTextAlignment.Fill)
-                                    DrawTextInRectangle(g, this._rectangleText, String, sf, false);
+                                    DrawTextInRectangle(g, this._rectangleText, text, sf, false);
                                 else
-                                    g.DrawString(String, textObj.TextFont, ItemDesignSolidBrush, this._rectangleText, sf);
+                                    g.DrawString(text, textObj.TextFont, ItemDesignSolidBrush, this._rectangleText, sf);
                                 break;
                         }
 
@@ -1808,16 +1808,14 @@ namespace DesignCore.Barcode
             // odd/even set chosen by the parity. Any other length returns an empty string. code
             // needs at least that many digits, and the two-digit branch uses int.Parse, which
             // throws on non-digits.
-            string strCode = "";
             string parity = "";
             string oddEvenStr = "";
             string drawCode = "";
             if (CodeSupplementalLenght == 2) //2位扩展码
             {
-                strCode = code;
                 // Two-digit parity is the value modulo 4. Example: "34" gives 2, so the digits use
                 // sets "B" then "A".
-                parity = (int.Parse(strCode) % 4).ToString();
+                parity = (int.Parse(code) % 4).ToString();
                 switch (parity)
                 {
                     case "0":
@@ -1841,13 +1839,12 @@ namespace DesignCore.Barcode
                     else
                         drawCode += "01";
 
-                    drawCode += BarcodeUtility.GetEANUPCCharacterEncoded(oddEvenStr[i].ToString(), strCode[i].ToString());
+                    drawCode += BarcodeUtility.GetEANUPCCharacterEncoded(oddEvenStr[i].ToString(), code[i].ToString());
                 }
             }
             else if (CodeSupplementalLenght == 5) //5位扩展码
             {
-                strCode = code;
-                parity = BarcodeUtility.CheckValueEANUPC_SUPP(strCode);
+                parity = BarcodeUtility.CheckValueEANUPC_SUPP(code);
                 oddEvenStr = BarcodeUtility.GetEANUPCCharacterEncoded("SUPP_5", parity);
                 for (int i = 0; i < 5; i++)
                 {
@@ -1856,7 +1853,7 @@ namespace DesignCore.Barcode
                     else
                         drawCode += "01";
 
-                    drawCode += BarcodeUtility.GetEANUPCCharacterEncoded(oddEvenStr[i].ToString(), strCode[i].ToString());
+                    drawCode += BarcodeUtility.GetEANUPCCharacterEncoded(oddEvenStr[i].ToString(), code[i].ToString());
                 }
             }
 
@@ -1865,7 +1862,7 @@ namespace DesignCore.Barcode
             // spaces of normal height. "0".PadLeft(n, '0') gives n zeros, but still one when n is
             // 0 or 1; for example, 8 gives "00000000".
             drawCode = drawCode.Replace('0', 'N').Replace('1', 'M');
-            return (drawCode.Length <= 0 ? "" : (drawCode = "0".PadLeft(_suppCodeInterval, '0') + drawCode));
+            return drawCode.Length <= 0 ? "" : "0".PadLeft(_suppCodeInterval, '0') + drawCode;
         }
 
         /// <summary>
@@ -1987,7 +1984,6 @@ namespace DesignCore.Barcode
             // summed exactly as DrawBarCode128 advances x, without drawing anything. It reads
             // CodeEncodeValue, not a passed string.
             float startW = 0;
-            float r = 0;
             float currentW = 0;
             float minW = 1.478f;//最小条宽
             float minH = 30f;
@@ -2086,7 +2082,6 @@ namespace DesignCore.Barcode
             // DrawBarCode_Binary advances x. Heights and brushes do not affect the width, so
             // placements 4 and 5 set only the width here.
             float startW = 0;
-            float r = 0;
             float currentW = 0;
             float minW = 1.478f;//最小条宽
             float rectHeight = 30f;
@@ -2543,9 +2538,7 @@ namespace DesignCore.Barcode
             float barcodeRight = this._rectangle.Right;
             float barcodeTop = this._rectangle.Top;
             float barcodeBottom = this._rectangle.Bottom;
-            float barcodeWidth = this._rectangle.Width;
-            float barcodeHeigth = this._rectangle.Height;
-            float rTemp = 0;
+            float measuredWidth = 0;
             switch (handleIndex)
             {
                 case 0:
@@ -2576,10 +2569,10 @@ namespace DesignCore.Barcode
                         {
                             this._currentMinbarSeq--;
                             if (GetType().Name.Equals("Code128"))
-                                rTemp = MeasureBarcode128Size(((DesignCore.Barcode.D1.Code128)this).CodeType);
+                                measuredWidth = MeasureBarcode128Size(((DesignCore.Barcode.D1.Code128)this).CodeType);
                             else
-                                rTemp = MeasureBarcode_BinarySize();
-                            this._rectangleBarcode.X = _rectangleBarcode.Right - rTemp;
+                                measuredWidth = MeasureBarcode_BinarySize();
+                            this._rectangleBarcode.X = _rectangleBarcode.Right - measuredWidth;
                         }
                     }
                     else if (point.X < barcodeLeft && barcodeLeft - point.X > 10)//左放大
@@ -2588,10 +2581,10 @@ namespace DesignCore.Barcode
                         {
                             this._currentMinbarSeq++;
                             if (GetType().Name.Equals("Code128"))
-                                rTemp = MeasureBarcode128Size(((DesignCore.Barcode.D1.Code128)this).CodeType);
+                                measuredWidth = MeasureBarcode128Size(((DesignCore.Barcode.D1.Code128)this).CodeType);
                             else
-                                rTemp = MeasureBarcode_BinarySize();
-                            this._rectangleBarcode.X = _rectangleBarcode.Right - rTemp;
+                                measuredWidth = MeasureBarcode_BinarySize();
+                            this._rectangleBarcode.X = _rectangleBarcode.Right - measuredWidth;
                         }
                     }
                     break;

@@ -55,15 +55,15 @@ namespace DesignCore.Barcode.D1
 
 
             //条码验证
-            string strError_1 = "";
-            if (!BarcodeUtility.Code128CharacterVerification(this.CodeType, CodeContent, ref strError_1))
+            string strReturnError = "";
+            if (!BarcodeUtility.Code128CharacterVerification(this.CodeType, CodeContent, ref strReturnError))
             {
-                ObjectErrorInfo = strError_1;
+                ObjectErrorInfo = strReturnError;
                 // Content that fails verification is replaced by a placeholder, and the error text
                 // is kept for display.
                 CodeContent = "000000";
             }
-            string strErrorCode = "";
+            string strControlCharacter = "";
             // The last subset switched to. It decides whether a shift symbol has to be sent before
             // the next character. The start case always overwrites its initial value.
             enumBarcodeType preBarcodeTYPE = enumBarcodeType.Codabar; 
@@ -91,7 +91,7 @@ namespace DesignCore.Barcode.D1
                         preBarcodeTYPE = enumBarcodeType.Code128C;
                     }
                     else
-                        if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(CodeContent, ref strErrorCode))
+                        if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(CodeContent, ref strControlCharacter))
                         {
                             checkSum = 103;
                             StartCode = "211412";
@@ -215,8 +215,8 @@ namespace DesignCore.Barcode.D1
                         {
                             while (tempSplit.Length != 0)
                             {
-                                strErrorCode = "";
-                                if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(tempSplit, ref strErrorCode))
+                                strControlCharacter = "";
+                                if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(tempSplit, ref strControlCharacter))
                                 {
                                     if (preBarcodeTYPE != enumBarcodeType.Code128A)
                                     {
@@ -227,8 +227,8 @@ namespace DesignCore.Barcode.D1
                                     }
                                     // A control sequence may be several characters long, so
                                     // exactly the matched length is removed.
-                                    datapart += BarcodeUtility.GetCode128CharacterEncoded(enumBarcodeType.Code128A, strErrorCode, ref checkSum, ref checkBitweighted);
-                                    tempSplit = tempSplit.Remove(0, strErrorCode.Length);
+                                    datapart += BarcodeUtility.GetCode128CharacterEncoded(enumBarcodeType.Code128A, strControlCharacter, ref checkSum, ref checkBitweighted);
+                                    tempSplit = tempSplit.Remove(0, strControlCharacter.Length);
                                 }
                                 else
                                 {
@@ -289,8 +289,8 @@ namespace DesignCore.Barcode.D1
                             {
                                 while (tempSplit.Length != 0)
                                 {
-                                    strErrorCode = "";
-                                    if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(tempSplit, ref strErrorCode))
+                                    strControlCharacter = "";
+                                    if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(tempSplit, ref strControlCharacter))
                                     {
                                         if (preBarcodeTYPE != enumBarcodeType.Code128A)
                                         {
@@ -299,8 +299,8 @@ namespace DesignCore.Barcode.D1
                                             datapart += "311141";
                                             preBarcodeTYPE = enumBarcodeType.Code128A;
                                         }
-                                        datapart += BarcodeUtility.GetCode128CharacterEncoded(enumBarcodeType.Code128A, strErrorCode, ref checkSum, ref checkBitweighted);
-                                        tempSplit = tempSplit.Remove(0, strErrorCode.Length);
+                                        datapart += BarcodeUtility.GetCode128CharacterEncoded(enumBarcodeType.Code128A, strControlCharacter, ref checkSum, ref checkBitweighted);
+                                        tempSplit = tempSplit.Remove(0, strControlCharacter.Length);
                                     }
                                     else
                                     {
@@ -324,11 +324,11 @@ namespace DesignCore.Barcode.D1
                 case enumBarcodeType.CodeEAN128A:
                     while (CodeContent.Length != 0)
                     {
-                        strErrorCode = "";
-                        if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(CodeContent, ref strErrorCode))
+                        strControlCharacter = "";
+                        if (BarcodeUtility.IsStartsContainsCode128SpecialControlCharacter(CodeContent, ref strControlCharacter))
                         {
-                            datapart += BarcodeUtility.GetCode128CharacterEncoded(enumBarcodeType.Code128A, strErrorCode, ref checkSum, ref checkBitweighted);
-                            CodeContent = CodeContent.Remove(0, strErrorCode.Length);
+                            datapart += BarcodeUtility.GetCode128CharacterEncoded(enumBarcodeType.Code128A, strControlCharacter, ref checkSum, ref checkBitweighted);
+                            CodeContent = CodeContent.Remove(0, strControlCharacter.Length);
                         }
                         else
                         {

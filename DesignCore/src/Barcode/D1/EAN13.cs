@@ -110,10 +110,10 @@ namespace DesignCore.Barcode.D1
             this.CheckValue = BarcodeUtility.GetEANUPCCharacterEncoded("C", strCheckValue);
 
             // Anything from index 12 onward is handed to the supplemental-code encoder.
-            string str2 = strValue.Substring(12);
+            string strSuppContent = strValue.Substring(12);
 
             // 生成附加码
-            string strSupp = this.EANUPC_SUPP_Encode(this.CodeSupplementalLenght, str2);
+            string strSupp = this.EANUPC_SUPP_Encode(this.CodeSupplementalLenght, strSuppContent);
 
             // The order is fixed: start guard, data, check digit, end guard, then the supplemental
             // code.

@@ -62,15 +62,15 @@ namespace DesignCore.Barcode.D1
             }
 
             #region 进行验证处理，看是不是符合条码的规则，不符合的返回为""
-            string eorrinfo = "";
-            string showinfo = "";
+            string errorInfo = "";
+            string correctedText = "";
 
             // On failure the verifier's display text replaces the input and the error is kept;
             // encoding still goes ahead.
-            if (!BarcodeUtility.EANUPCCharacterVerification(enumBarcodeType.EAN8, AnalyseCode, this.CodeSupplementalLenght, ref eorrinfo, ref  showinfo))
+            if (!BarcodeUtility.EANUPCCharacterVerification(enumBarcodeType.EAN8, AnalyseCode, this.CodeSupplementalLenght, ref errorInfo, ref  correctedText))
             {
-                base.ObjectErrorInfo = eorrinfo;
-                AnalyseCode = showinfo;
+                base.ObjectErrorInfo = errorInfo;
+                AnalyseCode = correctedText;
             }
             #endregion 进行验证处理，看是不是符合条码的规则，不符合的返回为""
 

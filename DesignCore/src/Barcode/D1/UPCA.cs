@@ -62,14 +62,14 @@ namespace DesignCore.Barcode.D1
 
             }
 
-            string strError_1 = "";      //错误提示信息接受
-            string strErrorCode_1 = "";  //错误代码接受
+            string strReturnError = "";      //错误提示信息接受
+            string strReturnString = "";  //修正后内容接受
             // When verification fails, the error text is kept and the content becomes the
             // replacement code the verifier returns. Encode still goes on and returns true.
-            if (!BarcodeUtility.EANUPCCharacterVerification(enumBarcodeType.UPCA, CodeContent, CodeSupplementalLenght, ref strError_1, ref strErrorCode_1))
+            if (!BarcodeUtility.EANUPCCharacterVerification(enumBarcodeType.UPCA, CodeContent, CodeSupplementalLenght, ref strReturnError, ref strReturnString))
             {
-                ObjectErrorInfo = strError_1;
-                CodeContent = strErrorCode_1;
+                ObjectErrorInfo = strReturnError;
+                CodeContent = strReturnString;
             }
 
             // UPC-A is encoded as EAN-13 with an implied leading 0. The "Rule" row for 0 gives the
@@ -108,12 +108,12 @@ namespace DesignCore.Barcode.D1
             this.CheckValue = this.CheckValue.Replace('0', 'A').Replace('1', 'B');
 
             //11位之后为辅助码
-            string CodeSupplentalContent = CodeContent.Substring(11);
-            string SuppleneralValue = EANUPC_SUPP_Encode(this.CodeSupplementalLenght, CodeSupplentalContent);
+            string CodeSupplementalContent = CodeContent.Substring(11);
+            string SupplementalValue = EANUPC_SUPP_Encode(this.CodeSupplementalLenght, CodeSupplementalContent);
 
             // Order is start guard, left half, middle guard, right half, check character, end
             // guard, then the add-on. Drawing depends on this order.
-            this.CodeEncodeValue = this.StartCode + strEncodeCode + this.CheckValue + this.EndCode + SuppleneralValue;
+            this.CodeEncodeValue = this.StartCode + strEncodeCode + this.CheckValue + this.EndCode + SupplementalValue;
  
             return true;
 

@@ -70,56 +70,56 @@ namespace DesignCore.Barcode.D1
 			}
 
 			string enddigit = text[5].ToString();
-			string upceExpnaded = "00000000000";
+			string upcaExpanded = "00000000000";
 			switch (enddigit)
 			{
 				case "0":
 				case "1":
 				case "2":
-					upceExpnaded = "0" + text[0] + text[1] + text[5] + "0000" + text[2] + text[3] + text[4];
+					upcaExpanded = "0" + text[0] + text[1] + text[5] + "0000" + text[2] + text[3] + text[4];
 					break;
 				case "3":
-					upceExpnaded = "0" + text[0] + text[1] + text[2] + "00000" + text[3] + text[4];
+					upcaExpanded = "0" + text[0] + text[1] + text[2] + "00000" + text[3] + text[4];
 					break;
 				case "4":
-					upceExpnaded = "0" + text[0] + text[1] + text[2] + text[3] + "00000" + text[4];
+					upcaExpanded = "0" + text[0] + text[1] + text[2] + text[3] + "00000" + text[4];
 					break;
 				case "5":
 				case "6":
 				case "7":
 				case "8":
 				case "9":
-					upceExpnaded = "0" + text[0] + text[1] + text[2] + text[3] + text[4] + "0000" + text[5];
+					upcaExpanded = "0" + text[0] + text[1] + text[2] + text[3] + text[4] + "0000" + text[5];
 					break;
 			}
 
-			string upcdiverifyfactor = "";
+			string checkDigit = "";
 			// NumberSystem must be "0" or "1"; any other value leaves the parity pattern empty and
 			// the loop below fails on its first index.
 			if (NumberSystem.Equals ("0"))
-				upcdiverifyfactor = BarcodeUtility.CheckValueEANUPC(upceExpnaded);
+				checkDigit = BarcodeUtility.CheckValueEANUPC(upcaExpanded);
 			else if (NumberSystem.Equals ("1"))
-				upcdiverifyfactor = BarcodeUtility.CheckValueEANUPC("1" + upceExpnaded.Substring(1));
+				checkDigit = BarcodeUtility.CheckValueEANUPC("1" + upcaExpanded.Substring(1));
 				
 			// The check digit gets no bars of its own; it only selects which parity pattern the
 			// six data digits use.
-			CheckCode = upcdiverifyfactor;			
-			string encodeneedlechar = "";
+			CheckCode = checkDigit;			
+			string parityPattern = "";
 			if (NumberSystem.Equals ("0"))
-				encodeneedlechar = BarcodeUtility.GetEANUPCCharacterEncoded("UPCERule0", upcdiverifyfactor);
+				parityPattern = BarcodeUtility.GetEANUPCCharacterEncoded("UPCERule0", checkDigit);
 			else if (NumberSystem.Equals ("1"))
-				encodeneedlechar = BarcodeUtility.GetEANUPCCharacterEncoded("UPCERule1", upcdiverifyfactor);
+				parityPattern = BarcodeUtility.GetEANUPCCharacterEncoded("UPCERule1", checkDigit);
 
 			for (int i = 0; i < 6; i++)
 			{
-				strCodeSection += BarcodeUtility.GetEANUPCCharacterEncoded(encodeneedlechar[i].ToString(), text[i].ToString());
+				strCodeSection += BarcodeUtility.GetEANUPCCharacterEncoded(parityPattern[i].ToString(), text[i].ToString());
 			}
 			
 			// Everything after the first six digits is treated as the add-on and encoded
 			// separately after the end guard.
 			string codesupplemental = text.Substring(6);
-			string uPC_Sup_code = EANUPC_SUPP_Encode(CodeSupplementalLenght, codesupplemental);
-			CodeEncodeValue = StartCode + strCodeSection + EndCode + uPC_Sup_code;
+			string supplementalCode = EANUPC_SUPP_Encode(CodeSupplementalLenght, codesupplemental);
+			CodeEncodeValue = StartCode + strCodeSection + EndCode + supplementalCode;
 
 			return true;
 		}

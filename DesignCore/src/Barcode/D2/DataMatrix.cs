@@ -64,7 +64,7 @@ namespace DesignCore.Barcode.D2
                 }
             }
             // 1-23 为正方形，24-29 为长方形；名称为 行X列，如 pf8X18 为 8 行 18 列
-            hints.Add(EncodeHintType.DATA_MATRIX_SHAPE, (int)PreferredFormat > 23 ? SymbolShapeHint.FORCE_RECTANGLE : SymbolShapeHint.FORCE_SQUARE);
+            hints.Add(EncodeHintType.DATA_MATRIX_SHAPE, PreferredFormat > enumPreferredFormat.pf144X144 ? SymbolShapeHint.FORCE_RECTANGLE : SymbolShapeHint.FORCE_SQUARE);
             if (PreferredFormat != enumPreferredFormat.pfAuto)
             {
                 string[] size = PreferredFormat.ToString().Substring(2).Split('X');
