@@ -16,7 +16,7 @@ namespace DalveRex
     public partial class GARDENORDesignSystem : Form
     {
         /// <summary>
-        /// 工具箱中的工具（按钮名称即 DesignCoreUtility.GetDesignToolFormName 的名称）
+        /// 工具箱中的工具（按钮名称即 DesignCoreUtility.GetDesignToolFromName 的名称）
         /// </summary>
         private static readonly string[] ToolNames = new string[] {
             "选择", "Text", "Line", "Rectangle", "Ellipse", "Polygon", "Image",
@@ -112,7 +112,7 @@ namespace DalveRex
                 ToolStripButton button = item as ToolStripButton;
                 if (button == null) continue;
                 button.Enabled = hasDesign;
-                button.Checked = hasDesign && DesignCoreUtility.GetDesignToolFormName(button.Name) == tool;
+                button.Checked = hasDesign && DesignCoreUtility.GetDesignToolFromName(button.Name) == tool;
             }
             this.menuEdit.Enabled = hasDesign;
             this.cbxZoom.Enabled = hasDesign;
@@ -134,7 +134,7 @@ namespace DalveRex
         {
             DesignForm f = ActiveDesignForm;
             if (f == null) return;
-            f.labelDesigner1.CurrentDesignTool = DesignCoreUtility.GetDesignToolFormName(((ToolStripItem)sender).Name);
+            f.labelDesigner1.CurrentDesignTool = DesignCoreUtility.GetDesignToolFromName(((ToolStripItem)sender).Name);
             ChangeToolBoxStatus();
         }
 

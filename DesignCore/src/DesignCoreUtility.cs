@@ -228,30 +228,30 @@ namespace DesignCore
                     ActiveLabelDesigner.DesignItemsList.Add(_iTF25);
                     break;
                 case "药品监管码":
-                    DesignCore.Barcode.D1.Code128 _ceshi1 = new Barcode.D1.Code128(enumBarcodeType.药品监管码);
-                    _ceshi1.ObjectType = enumDesignTool.药品监管码;
-                    _ceshi1.Selected = true;
-                    _ceshi1.RectangleBarcode = rectangle;
-                    _ceshi1.Rectangle = rectangle;
-                    _ceshi1.CodeText = "123456";
-                    _ceshi1.Enlarge = ActiveLabelDesigner.Zoom;
-                    if (!_ceshi1.Encode()) return;
-                    _ceshi1.ObjectName = "药品监管码" + ActiveLabelDesigner.DesignItemsList.Count;
-                    _ceshi1.ObjectDisplayOrder = ActiveLabelDesigner.DesignItemsList.Count;
-                    ActiveLabelDesigner.DesignItemsList.Add(_ceshi1);
+                    DesignCore.Barcode.D1.Code128 _drugSupervisionCode = new Barcode.D1.Code128(enumBarcodeType.药品监管码);
+                    _drugSupervisionCode.ObjectType = enumDesignTool.药品监管码;
+                    _drugSupervisionCode.Selected = true;
+                    _drugSupervisionCode.RectangleBarcode = rectangle;
+                    _drugSupervisionCode.Rectangle = rectangle;
+                    _drugSupervisionCode.CodeText = "123456";
+                    _drugSupervisionCode.Enlarge = ActiveLabelDesigner.Zoom;
+                    if (!_drugSupervisionCode.Encode()) return;
+                    _drugSupervisionCode.ObjectName = "药品监管码" + ActiveLabelDesigner.DesignItemsList.Count;
+                    _drugSupervisionCode.ObjectDisplayOrder = ActiveLabelDesigner.DesignItemsList.Count;
+                    ActiveLabelDesigner.DesignItemsList.Add(_drugSupervisionCode);
                     break;
                 case "电子监管码":
-                    DesignCore.Barcode.D1.Code128 _ceshi2 = new Barcode.D1.Code128(enumBarcodeType.电子监管码);
-                    _ceshi2.ObjectType = enumDesignTool.电子监管码;
-                    _ceshi2.Selected = true;
-                    _ceshi2.RectangleBarcode = rectangle;
-                    _ceshi2.Rectangle = rectangle;
-                    _ceshi2.CodeText = "123456";
-                    _ceshi2.Enlarge = ActiveLabelDesigner.Zoom;
-                    if (!_ceshi2.Encode()) return;
-                    _ceshi2.ObjectName = "电子监管码" + ActiveLabelDesigner.DesignItemsList.Count;
-                    _ceshi2.ObjectDisplayOrder = ActiveLabelDesigner.DesignItemsList.Count;
-                    ActiveLabelDesigner.DesignItemsList.Add(_ceshi2);
+                    DesignCore.Barcode.D1.Code128 _electronicSupervisionCode = new Barcode.D1.Code128(enumBarcodeType.电子监管码);
+                    _electronicSupervisionCode.ObjectType = enumDesignTool.电子监管码;
+                    _electronicSupervisionCode.Selected = true;
+                    _electronicSupervisionCode.RectangleBarcode = rectangle;
+                    _electronicSupervisionCode.Rectangle = rectangle;
+                    _electronicSupervisionCode.CodeText = "123456";
+                    _electronicSupervisionCode.Enlarge = ActiveLabelDesigner.Zoom;
+                    if (!_electronicSupervisionCode.Encode()) return;
+                    _electronicSupervisionCode.ObjectName = "电子监管码" + ActiveLabelDesigner.DesignItemsList.Count;
+                    _electronicSupervisionCode.ObjectDisplayOrder = ActiveLabelDesigner.DesignItemsList.Count;
+                    ActiveLabelDesigner.DesignItemsList.Add(_electronicSupervisionCode);
                     break;
                 case "DataMatrix":
                     DesignCore.Barcode.D2.DataMatrix _dataMatrix = new Barcode.D2.DataMatrix();
@@ -346,7 +346,7 @@ namespace DesignCore
                     DesignCore.Charts.Polygon _polygon = new Charts.Polygon();
                     _polygon.ObjectType = enumDesignTool.Polygon;
                     _polygon.Selected = true;
-                    _polygon.Rectangle = new RectangleF((float)rectangle.X, (float)rectangle.Y, 10, 10);
+                    _polygon.Rectangle = new RectangleF(rectangle.X, rectangle.Y, 10, 10);
                     _polygon.Enlarge = ActiveLabelDesigner.Zoom;
                     _polygon.ObjectName = "多边形" + ActiveLabelDesigner.DesignItemsList.Count;
                     _polygon.ObjectDisplayOrder = ActiveLabelDesigner.DesignItemsList.Count;
@@ -356,7 +356,7 @@ namespace DesignCore
             ActiveLabelDesigner.DesignItemsList.ItemSort();
             ActiveLabelDesigner.Invalidate();
         }
-        public static enumDesignTool GetDesignToolFormName(string name)
+        public static enumDesignTool GetDesignToolFromName(string name)
         {
             DesignCore.enumDesignTool _enumDesignTool = enumDesignTool.选择;
             switch (name)
@@ -392,7 +392,6 @@ namespace DesignCore
         }
         public static Graphics RatrionGraphics(Graphics g, RectangleF rectangle, RotationAngle rotationangle)
         {
-            Graphics graphics = g;
             switch (rotationangle)
             {
                 case RotationAngle.Rotation90:
@@ -411,7 +410,7 @@ namespace DesignCore
                     g.TranslateTransform(-(rectangle.Height + rectangle.X), -rectangle.Y);
                     break;
             }
-            return graphics;
+            return g;
         }
         /// <summary>
         /// 克建圆角矩形路径
@@ -784,15 +783,15 @@ namespace DesignCore
             }
             else
             {
-                float mon = scalingrate % 0.005F;
+                float remainder = scalingrate % 0.005F;
 
-                if (mon > 0.0025F)
+                if (remainder > 0.0025F)
                 {
-                    result = scalingrate + (0.005F - mon);
+                    result = scalingrate + (0.005F - remainder);
                 }
                 else
                 {
-                    result = scalingrate - mon;
+                    result = scalingrate - remainder;
                 }
             }
             result = result <= 0 ? 0.01F : result;

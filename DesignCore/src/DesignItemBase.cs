@@ -484,13 +484,11 @@ namespace DesignCore
             else
             {
                 //乌龟形图形 2009-03-13 把判断边界控制点，改为：判定图形的边界点是否在矩形框内
-                PointF pft;
                 // Every path point must fall inside the box; a single point outside makes the
                 // whole item count as outside.
                 foreach (PointF p in this.ItemDesignGraphicsPath.PathPoints)
                 {
-                    pft = p;
-                    if (!gph.IsVisible(pft))
+                    if (!gph.IsVisible(p))
                     {
                         result = false;
                         break;

@@ -103,7 +103,7 @@ namespace DesignCore
                     isCancel = false;
                     // The paper is sized from the label sheet dimensions, so the printer's default
                     // paper is not used.
-                    PaperSize ps = new PaperSize("MyPage", DesignCoreUtility.MillimeterConvertPixel((float)LabelInfo.PaperWidth, 100), DesignCoreUtility.MillimeterConvertPixel((float)LabelInfo.PaperHeight, 100));
+                    PaperSize ps = new PaperSize("MyPage", DesignCoreUtility.MillimeterConvertPixel(LabelInfo.PaperWidth, 100), DesignCoreUtility.MillimeterConvertPixel(LabelInfo.PaperHeight, 100));
                     _printDocument.DefaultPageSettings.PaperSize = ps;
                     _printDocument.DefaultPageSettings.Color = LabelInfo.IsColorPrint;
                     // With zero margins, label positions come only from LabelLeft/LabelTop in
@@ -174,7 +174,7 @@ namespace DesignCore
             else
             {
                 isCancel = false;
-                PaperSize ps = new PaperSize("MyPage", DesignCoreUtility.MillimeterConvertPixel((float)LabelInfo.PaperWidth, 100), DesignCoreUtility.MillimeterConvertPixel((float)LabelInfo.PaperHeight, 100));
+                PaperSize ps = new PaperSize("MyPage", DesignCoreUtility.MillimeterConvertPixel(LabelInfo.PaperWidth, 100), DesignCoreUtility.MillimeterConvertPixel(LabelInfo.PaperHeight, 100));
                 _printDocument.DefaultPageSettings.PaperSize = ps;
                 _printDocument.DefaultPageSettings.Color = LabelInfo.IsColorPrint;
                 _printDocument.DefaultPageSettings.Margins.Top = 0;

@@ -57,8 +57,7 @@ namespace DesignCore.Charts
                 //处理锁定图片
                 if (this.ObjectLock)
                 {
-                    System.Drawing.Image img = DesignCore.Properties.Resources.Lock;
-                    g.DrawImage(img, new PointF(_rectangle.X, _rectangle.Y));
+                    g.DrawImage(DesignCore.Properties.Resources.Lock, new PointF(_rectangle.X, _rectangle.Y));
                 }
             }
             if (this.Selected)

@@ -119,8 +119,7 @@ namespace DesignCore.Charts
             {
                 if (ObjectLock)
                 {
-                    System.Drawing.Image img = Properties.Resources.Lock;
-                    g.DrawImage(img, PointStartPixelValue);
+                    g.DrawImage(Properties.Resources.Lock, PointStartPixelValue);
                 }
             }
             if (Selected)

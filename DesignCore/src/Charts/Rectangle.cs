@@ -114,8 +114,7 @@ namespace DesignCore.Charts
                 //处理锁定图片
                 if (this.ObjectLock)
                 {
-                    System.Drawing.Image Img = DesignCore.Properties.Resources.Lock;
-                    g.DrawImage(Img, new PointF(_rectangle.X, _rectangle.Y));
+                    g.DrawImage(DesignCore.Properties.Resources.Lock, new PointF(_rectangle.X, _rectangle.Y));
                 }
             }
             // BeginPrint clears selection, so handles do not appear in printed output.
@@ -146,7 +145,7 @@ namespace DesignCore.Charts
             // The path is disposed here, so DesignDraw must run again before the next hit test.
             if (ItemDesignGraphicsPath != null)
             {
-                ItemDesignGraphicsPath.Dispose(); ;
+                ItemDesignGraphicsPath.Dispose();
                 ItemDesignGraphicsPath = null;
             }
             return _isSelect;

@@ -113,7 +113,7 @@ namespace CustomControls
             this.Text = "选择颜色";
             this.TopMost = true;
             this.Load += new System.EventHandler(this.frmColor_Load);
-            this.Deactivate += new System.EventHandler(this.frmColor_Leave);
+            this.Deactivate += new System.EventHandler(this.frmColor_Deactivate);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmColor_FormClosing);
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);
@@ -201,12 +201,10 @@ namespace CustomControls
             // filled anew on each load.
             Array Colors = Enum.GetValues(typeof(KnownColor));
             Label LBL_Color;
-            Color colorVal;
             foreach (object itemColor in Colors)
             {
                 LBL_Color = new Label();
-                colorVal = Color.FromName(itemColor.ToString());
-                LBL_Color.BackColor = colorVal;
+                LBL_Color.BackColor = Color.FromName(itemColor.ToString());
                 LBL_Color.Size = new Size(10, 10);
                 LBL_Color.Click += this._Label_Click;
                 LBL_Color.MouseEnter += this._Label_MouseEnter;
@@ -238,7 +236,7 @@ namespace CustomControls
             this.Close();
         }
 
-        private void frmColor_Leave(object sender, System.EventArgs e)
+        private void frmColor_Deactivate(object sender, System.EventArgs e)
         {
             this.Close();
         }
@@ -252,20 +250,20 @@ namespace CustomControls
         {
             // Unhooked first so the modal dialog taking focus does not close the pop-up while it
             // is open; hooked again when the dialog closes.
-            this.Deactivate -= frmColor_Leave;
-            ColorDialog a = new ColorDialog();
-            a.Color = selectColor;
-            if (a.ShowDialog() == DialogResult.OK)
+            this.Deactivate -= frmColor_Deactivate;
+            ColorDialog colorDialog = new ColorDialog();
+            colorDialog.Color = selectColor;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
                 // A colour named as Transparent is ignored and the pop-up stays open; cancelling
                 // also leaves it open.
-                if (a.Color.Name != Color.Transparent.Name)
+                if (colorDialog.Color.Name != Color.Transparent.Name)
                 {
-                    selectColor = a.Color;
+                    selectColor = colorDialog.Color;
                     this.Close();
                 }
             }
-            this.Deactivate += frmColor_Leave;
+            this.Deactivate += frmColor_Deactivate;
         }
 
         private void frmColor_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
