@@ -205,28 +205,25 @@ namespace DesignCore.UI.Core
                 {
                     string idValue = dr_Info[0]["ID"].ToString();
                     dr_Info[0]["Name"] = selectedFormatName = txtDateFormatName.Text;
-                    DataRow drFormer, drLatter;
+                    DataRow drLatter;
                     // Existing child rows are deleted rather than updated. Edited, unchanged and
                     // removed values are then all taken from the grids alone.
                     DataRow[] findOld = ds.Tables["Year"].Select(string.Format("ID='{0}'", idValue));
                     foreach (DataRow dr in findOld)
                     {
-                        drFormer = dr;
-                        drFormer.Delete();
+                        dr.Delete();
                     }
                     //month
                     findOld = ds.Tables["Month"].Select(string.Format("ID='{0}'", idValue));
                     foreach (DataRow dr in findOld)
                     {
-                        drFormer = dr;
-                        drFormer.Delete();
+                        dr.Delete();
                     }
                     //day
                     findOld = ds.Tables["Day"].Select(string.Format("ID='{0}'", idValue));
                     foreach (DataRow dr in findOld)
                     {
-                        drFormer = dr;
-                        drFormer.Delete();
+                        dr.Delete();
                     }
 
                     // New rows reuse the same ID, so the DateMain row keeps its children after the
@@ -286,26 +283,22 @@ namespace DesignCore.UI.Core
                     // way before SaveData runs. The ID was read before this call, because a
                     // deleted row's current values can no longer be read.
                     dr_Info[0].Delete();
-                    DataRow dr;
                     // IDs come from Guid.ToString and contain no quotes, so they are used in the
                     // filter without escaping.
                     DataRow[] findOld = ds.Tables["Year"].Select(string.Format("ID='{0}'", idValue));
                     foreach (var item in findOld)
                     {
-                        dr = item;
-                        dr.Delete();
+                        item.Delete();
                     }
                     findOld = ds.Tables["Month"].Select(string.Format("ID='{0}'", idValue));
                     foreach (var item in findOld)
                     {
-                        dr = item;
-                        dr.Delete();
+                        item.Delete();
                     }
                     findOld = ds.Tables["Day"].Select(string.Format("ID='{0}'", idValue));
                     foreach (var item in findOld)
                     {
-                        dr = item;
-                        dr.Delete();
+                        item.Delete();
                     }
                     DesignCore.Other.DateFormatDefine dateFormatDef = new DesignCore.Other.DateFormatDefine();
                     dateFormatDef.ds = ds;

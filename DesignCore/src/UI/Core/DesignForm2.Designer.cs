@@ -119,9 +119,9 @@ namespace DesignCore.UI.Core
         private void lblRuleUnitType_Click(object sender, EventArgs e)
         {
             int v = (int)Const.RuleUnitType;
-            if (v == 2)
+            if (v == (int)enumRuleUnit.Inch)
             {
-                v = 0;
+                v = (int)enumRuleUnit.MM;
             }
             else
             {

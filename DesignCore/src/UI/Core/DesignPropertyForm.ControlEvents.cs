@@ -145,7 +145,7 @@ namespace DesignCore.UI.Core
         }
 
         // 对齐类型字符串转换成对齐类型枚举类型
-        private enumTextAlignment TextAlignmentToStringAlignment(string type)
+        private enumTextAlignment TextAlignmentChangeToEnum(string type)
         {
             // Unknown text maps to Center here, but TextAlignmentToString defaults to Left for an
             // unknown enum value, so the two defaults differ.
@@ -209,7 +209,7 @@ namespace DesignCore.UI.Core
             fd.Font = _selectTextFont;
             if (fd.ShowDialog() == DialogResult.OK)
             {
-                _selectTextFont = (Font)fd.Font;
+                _selectTextFont = fd.Font;
                 // The box shows the font name followed by its size, e.g. "Arial 9".
                 txtText_Font.Text = _selectTextFont.Name + " " + _selectTextFont.Size.ToString();
             }
@@ -229,14 +229,14 @@ namespace DesignCore.UI.Core
                 // The delta is taken before the start point is overwritten; reordering these lines
                 // would make it zero. Example: position 10→15 with start 10 and end 40 gives end
                 // 45.
-                decimal intx = nudPosition_X.Value - nudLine_StartPointX.Value;
-                decimal inty = nudPosition_Y.Value - nudLine_StartPointY.Value;
+                decimal deltaX = nudPosition_X.Value - nudLine_StartPointX.Value;
+                decimal deltaY = nudPosition_Y.Value - nudLine_StartPointY.Value;
                 // Setting these values may raise their own ValueChanged events, and the end point
                 // can be clamped by its control's Minimum and Maximum.
                 nudLine_StartPointX.Value = nudPosition_X.Value;
                 nudLine_StartPointY.Value = nudPosition_Y.Value;
-                nudLine_EndPointX.Value = nudLine_EndPointX.Value + intx;
-                nudLine_EndPointY.Value = nudLine_EndPointY.Value + inty;
+                nudLine_EndPointX.Value = nudLine_EndPointX.Value + deltaX;
+                nudLine_EndPointY.Value = nudLine_EndPointY.Value + deltaY;
             }
         }
         private void nudPosition_Y_ValueChanged(object sender, EventArgs e)
@@ -248,12 +248,12 @@ namespace DesignCore.UI.Core
             // points.
             if (CurrentDesignItem.GetType().Name.Equals("Line"))
             {
-                decimal intx = nudPosition_X.Value - nudLine_StartPointX.Value;
-                decimal inty = nudPosition_Y.Value - nudLine_StartPointY.Value;
+                decimal deltaX = nudPosition_X.Value - nudLine_StartPointX.Value;
+                decimal deltaY = nudPosition_Y.Value - nudLine_StartPointY.Value;
                 nudLine_StartPointX.Value = nudPosition_X.Value;
                 nudLine_StartPointY.Value = nudPosition_Y.Value;
-                nudLine_EndPointX.Value = nudLine_EndPointX.Value + intx;
-                nudLine_EndPointY.Value = nudLine_EndPointY.Value + inty;
+                nudLine_EndPointX.Value = nudLine_EndPointX.Value + deltaX;
+                nudLine_EndPointY.Value = nudLine_EndPointY.Value + deltaY;
             }
         }
         #endregion
@@ -572,8 +572,7 @@ namespace DesignCore.UI.Core
             if (frmSerialNumber.ShowDialog() == DialogResult.OK)
             {
                 CurrentDesignItem.ItemSerialNumber = frmSerialNumber._SerialNumber;
-                SerialNumber sn = CurrentDesignItem.ItemSerialNumber;
-                txtData_SerialNumberData.Text = sn.CreateSerialNumber();
+                txtData_SerialNumberData.Text = CurrentDesignItem.ItemSerialNumber.CreateSerialNumber();
             }
         }
         #endregion

@@ -41,20 +41,19 @@ namespace DesignCore.UI.Core
                 // Stored coordinates are in pixels and the spin boxes show millimetres. The float
                 // result is cast to decimal, and a value outside the control's Minimum or Maximum
                 // throws when assigned.
-                nudPosition_X.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter((float)(((DesignCore.Barcode.CodeBase)CurrentDesignItem)._rectangleBarcode.X));
-                nudPosition_Y.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter((float)(((DesignCore.Barcode.CodeBase)CurrentDesignItem)._rectangleBarcode.Y));
+                nudPosition_X.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Barcode.CodeBase)CurrentDesignItem)._rectangleBarcode.X);
+                nudPosition_Y.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(((DesignCore.Barcode.CodeBase)CurrentDesignItem)._rectangleBarcode.Y);
             }
             else
             {
-                nudPosition_X.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter((float)CurrentDesignItem._rectangle.X);
-                nudPosition_Y.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter((float)CurrentDesignItem._rectangle.Y);
+                nudPosition_X.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(CurrentDesignItem._rectangle.X);
+                nudPosition_Y.Value = (decimal)DesignCoreUtility.PixelConvertMillimeter(CurrentDesignItem._rectangle.Y);
             }
             nudPosition_Radius.Value = (decimal)CurrentDesignItem.ObjectRadius;           // 旋转角度
             ckxPosition_Lock.Checked = CurrentDesignItem.ObjectLock;                      // 锁定
             #endregion
 
             #region 特定
-            DesignCore.Other.SerialNumber sn;
             DesignCore.Other.DateTime dt;
             switch (CurrentDesignItem.GetType().Name)
             {
@@ -142,9 +141,6 @@ namespace DesignCore.UI.Core
                             nudCurrentDataIndex.Value = CurrentItemDataSource != null ? CurrentItemDataSource.CurrentDataIndex : 0; // 当前数据集游标索引
                             break;
                         case "序列号":
-                            // sn is fetched but not read afterwards. Only the rendered TextValue
-                            // is shown for serial-number sources.
-                            sn = CurrentDesignItem.ItemSerialNumber;
                             txtData_SerialNumberData.Text = ((DesignCore.Charts.Text)CurrentDesignItem).TextValue;
                             break;
                         case "日期时间":
@@ -217,7 +213,6 @@ namespace DesignCore.UI.Core
                             nudCurrentDataIndex.Value = CurrentItemDataSource != null ? CurrentItemDataSource.CurrentDataIndex : 0; // 当前数据集游标索引
                             break;
                         case "序列号":
-                            sn = CurrentDesignItem.ItemSerialNumber;
                             txtData_SerialNumberData.Text = ((DesignCore.Barcode.CodeBase)CurrentDesignItem).CodeText;
                             break;
                         case "日期时间":

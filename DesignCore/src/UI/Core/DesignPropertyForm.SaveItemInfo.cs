@@ -152,7 +152,7 @@ namespace DesignCore.UI.Core
                             ((Text)CurrentDesignItem).TextValue = txt_DateTimeValue.Text;
                             break;
                     }
-                    ((Text)CurrentDesignItem).Alignment = TextAlignmentToStringAlignment(cbxText_Alignment.Text);
+                    ((Text)CurrentDesignItem).Alignment = TextAlignmentChangeToEnum(cbxText_Alignment.Text);
                     ((Text)CurrentDesignItem).TextFont = _selectTextFont;
                     CurrentDesignItem.ForeColor = btnText_ForegroundColor.BackColor;
                     CurrentDesignItem.BackColor = btnText_BackgroundColour.BackColor;
@@ -220,7 +220,7 @@ namespace DesignCore.UI.Core
                             ((CodeBase)CurrentDesignItem).CodeText = txt_DateTimeValue.Text;
                             break;
                     }
-                    ((CodeBase)CurrentDesignItem).TextObject.Alignment = TextAlignmentToStringAlignment(cbxText_Alignment.Text);
+                    ((CodeBase)CurrentDesignItem).TextObject.Alignment = TextAlignmentChangeToEnum(cbxText_Alignment.Text);
                     ((CodeBase)CurrentDesignItem).TextObject.TextFont = _selectTextFont;
                     ((CodeBase)CurrentDesignItem).TextObject.ForeColor = btnText_ForegroundColor.BackColor;
                     ((CodeBase)CurrentDesignItem).TextObject.BackColor = btnText_BackgroundColour.BackColor;

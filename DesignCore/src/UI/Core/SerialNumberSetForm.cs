@@ -52,7 +52,7 @@ namespace DesignCore.UI.Core
             this.cbxSNType.Text = _SerialNumber.SNType;
             this.txtSNDataContent.Text = _SerialNumber.SNDataContent;
             // Any sort value other than exactly "ASC" loads as descending.
-            this.rbnSNASC.Checked = _SerialNumber.SNSort.Equals("ASC") ? true : false;
+            this.rbnSNASC.Checked = _SerialNumber.SNSort.Equals("ASC");
             this.rbnSNDESC.Checked = !this.rbnSNASC.Checked;
             this.nunSNStep.Value = _SerialNumber.SNStep;
             this.txtSNPrefix.Text = _SerialNumber.SNPrefix;
