@@ -267,10 +267,10 @@ namespace DesignCore.Other
             {
                 // The current value is mapped from the SNDataContent alphabet to decimal digits,
                 // stepped by SNStep, then mapped back.
-                long step = long.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue));
+                long currentValue = long.Parse(da.DataConversion(SNDataContent, "0123456789", SNCurrentValue));
                 // Any sort other than ASC counts down.
-                if (this.SNSort == "ASC") step += (long)SNStep; else step -= (long)SNStep;
-                SNCurrentValue = da.DataConversion("0123456789", SNDataContent, step.ToString());
+                if (this.SNSort == "ASC") currentValue += (long)SNStep; else currentValue -= (long)SNStep;
+                SNCurrentValue = da.DataConversion("0123456789", SNDataContent, currentValue.ToString());
             }
 
             return ret;

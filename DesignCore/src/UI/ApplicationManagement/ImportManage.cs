@@ -187,7 +187,7 @@ namespace DesignCore.UI.ApplicationManagement
                 saveFileDialog.RestoreDirectory = true;
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    string tableFileName = saveFileDialog.FileName.ToString();
+                    string tableFileName = saveFileDialog.FileName;
                     // Overwrite is true, so saving over an existing file replaces it without
                     // asking again.
                     File.Copy(FileName, tableFileName, true);

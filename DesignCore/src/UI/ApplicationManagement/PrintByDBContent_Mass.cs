@@ -470,7 +470,7 @@ namespace DesignCore.UI.ApplicationManagement
                         dt.TableName = "PrintInfo";
                         labelDesigner1.SetPrintDBSource("PrintInfo", dt);
                         labelDesigner1.AutoSetItemsDBSourceRelevanceForItemName("PrintInfo");
-                        bool printSuccessed = Print(labelDesigner1.LabelInfo, labelDesigner1.DesignItemsList, labelDesigner1.DataSourceList, dt.Rows.Count);
+                        Print(labelDesigner1.LabelInfo, labelDesigner1.DesignItemsList, labelDesigner1.DataSourceList, dt.Rows.Count);
                     }
                     else
                     {

@@ -92,17 +92,17 @@ namespace DesignCore.UI.DataCheck
 
             //初始化扫描器通信协议
             if (_systemParameterInfoManage.IsUseScaner && _systemParameterInfoManage.ScanerType.Equals("RS232串口扫描设备"))
-                InitScanParameter(_ScannerSerialPort, _systemParameterInfoManage.ScanerProtocol, "RS232串口扫描器");
+                InitSerialPortParameter(_ScannerSerialPort, _systemParameterInfoManage.ScanerProtocol, "RS232串口扫描器");
 
             //初始化平台通信协议
             if (_systemParameterInfoManage.IsUseDriveMachine || _systemParameterInfoManage.IsUseDriveMachineAlarm ||
                 _systemParameterInfoManage.IsUseDriveMachineAuxiliary1 || _systemParameterInfoManage.IsUseDriveMachineAuxiliary2 ||
                 _systemParameterInfoManage.IsUseDriveMachineAuxiliary3)
-                InitScanParameter(_PlatformSerialPort, _systemParameterInfoManage.PlatformProtocol, "RS232串口平台");
+                InitSerialPortParameter(_PlatformSerialPort, _systemParameterInfoManage.PlatformProtocol, "RS232串口平台");
 
             //初始化声音报警通信协议
             if (_systemParameterInfoManage.IsUseAlarmingDeviceAlarm)
-                InitScanParameter(_SoundAlarmSerialPort, _systemParameterInfoManage.SoundAlarmProtocol, "RS232串口声音报警设备");
+                InitSerialPortParameter(_SoundAlarmSerialPort, _systemParameterInfoManage.SoundAlarmProtocol, "RS232串口声音报警设备");
 
             //初始化指令分析
             InitOrderAnalysis();
@@ -113,11 +113,11 @@ namespace DesignCore.UI.DataCheck
             //初始化界面控件状态
             SetFormContorlState("None");
             // Calling this directly shows the control parameter dialog every time the form loads.
-            this.InitSet_G();
+            this.InitVerifyDataSourceMenu();
             this.控制参数设置管理ToolStripMenuItem_Click(null, null);
         }
 
-        private void InitSet_G()
+        private void InitVerifyDataSourceMenu()
         {
             //如果没有设置数据源设置菜单。
             if (!_systemParameterInfoManage.HasVerifyDataSource)
@@ -185,7 +185,7 @@ namespace DesignCore.UI.DataCheck
         /// <param name="_serialPortObj">串口</param>
         /// <param name="_SerialCommunicationProtocol">串口协议</param>
         /// <param name="SerialPortName">串口名称</param>
-        private void InitScanParameter(SerialPort _serialPortObj, DesignCore.Other.SerialCommunicationProtocol _SerialCommunicationProtocol, string SerialPortName)
+        private void InitSerialPortParameter(SerialPort _serialPortObj, DesignCore.Other.SerialCommunicationProtocol _SerialCommunicationProtocol, string SerialPortName)
         {
             //如果串口已经打开，提示先关闭该串口
             if (_serialPortObj.IsOpen)
@@ -363,7 +363,7 @@ namespace DesignCore.UI.DataCheck
 
             //初始化扫描器通信协议
             if (_systemParameterInfoManage.IsUseScaner && _systemParameterInfoManage.ScanerType.Equals("RS232串口扫描设备"))
-                InitScanParameter(_ScannerSerialPort, _systemParameterInfoManage.ScanerProtocol, "RS232串口扫描器");
+                InitSerialPortParameter(_ScannerSerialPort, _systemParameterInfoManage.ScanerProtocol, "RS232串口扫描器");
 
             //初始化指令分析
             InitOrderAnalysis();
@@ -382,7 +382,7 @@ namespace DesignCore.UI.DataCheck
             if (_systemParameterInfoManage.IsUseDriveMachine || _systemParameterInfoManage.IsUseDriveMachineAlarm ||
                 _systemParameterInfoManage.IsUseDriveMachineAuxiliary1 || _systemParameterInfoManage.IsUseDriveMachineAuxiliary2 ||
                 _systemParameterInfoManage.IsUseDriveMachineAuxiliary3)
-                InitScanParameter(_PlatformSerialPort, _systemParameterInfoManage.PlatformProtocol, "RS232串口平台");
+                InitSerialPortParameter(_PlatformSerialPort, _systemParameterInfoManage.PlatformProtocol, "RS232串口平台");
 
             //初始化指令分析
             InitOrderAnalysis();
@@ -399,7 +399,7 @@ namespace DesignCore.UI.DataCheck
 
             //初始化声音报警通信协议
             if (_systemParameterInfoManage.IsUseAlarmingDeviceAlarm)
-                InitScanParameter(_SoundAlarmSerialPort, _systemParameterInfoManage.SoundAlarmProtocol, "RS232串口声音报警设备");
+                InitSerialPortParameter(_SoundAlarmSerialPort, _systemParameterInfoManage.SoundAlarmProtocol, "RS232串口声音报警设备");
 
             //初始化指令分析
             InitOrderAnalysis();
@@ -877,9 +877,7 @@ namespace DesignCore.UI.DataCheck
             dlg.LabelInfo = _LabelInfo;
             dlg.DesignItemsList = _DesignItemsList;
             dlg.DataSourceList = _DataSourceList;
-            if (dlg.Print())
-                return true;
-            else return false;
+            return dlg.Print();
         }
 
         #region 指令调用方法

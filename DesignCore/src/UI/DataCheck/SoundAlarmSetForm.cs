@@ -94,11 +94,11 @@ namespace DesignCore.UI.DataCheck
             _systemParameterInfoManage.SoundAlarmProtocol.ReceivedBytesThreshold = int.Parse(gtsNumReceivedBytesThreshold.Text);
             // bool.ToString writes "True" or "False", which match the combo items. Any other text
             // is read as false.
-            _systemParameterInfoManage.SoundAlarmProtocol.DTR = gtscbxDTR.Text.Equals("True") ? true : false;
-            _systemParameterInfoManage.SoundAlarmProtocol.RTS = gtscbxRTS.Text.Equals("True") ? true : false;
+            _systemParameterInfoManage.SoundAlarmProtocol.DTR = gtscbxDTR.Text.Equals("True");
+            _systemParameterInfoManage.SoundAlarmProtocol.RTS = gtscbxRTS.Text.Equals("True");
             _systemParameterInfoManage.SoundAlarmProtocol.WriteBufferSize = int.Parse(gtsNumWriteBufferSize.Text);
             _systemParameterInfoManage.SoundAlarmProtocol.ReadBufferSize = int.Parse(gtsNumReadBufferSize.Text);
-            _systemParameterInfoManage.SoundAlarmProtocol.DiscardNull = gtscbxDiscardNull.Text.Equals("True") ? true : false;
+            _systemParameterInfoManage.SoundAlarmProtocol.DiscardNull = gtscbxDiscardNull.Text.Equals("True");
 
             //配置信息 存储
             DesignCoreUtility.SaveSystemParameterInfo(_systemParameterInfoManage);
