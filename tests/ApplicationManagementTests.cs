@@ -120,9 +120,6 @@ namespace DalveRex.Tests
             File.Delete(template);
         }
 
-        /// <summary>
-        /// The forms report success in message boxes; this closes them as they open.
-        /// </summary>
         [Fact]
         public void SaveBeforeAnImportAsksForTheImport()
         {
@@ -137,6 +134,9 @@ namespace DalveRex.Tests
             form.Close();
         }
 
+        /// <summary>
+        /// The forms report success in message boxes; this closes them as they open.
+        /// </summary>
         private static System.Windows.Forms.Timer CloseMessageBoxes()
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();

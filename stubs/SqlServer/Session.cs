@@ -14,12 +14,12 @@ namespace SqlServerStandIn
     sealed class Session
     {
         // Tokens of [MS-TDS] 2.2.7
-        const byte TokColMetadata = 0x81, TokRow = 0xD1, TokDone = 0xFD, TokDoneProc = 0xFE, TokDoneInProc = 0xFF,
+        internal const byte TokColMetadata = 0x81, TokRow = 0xD1, TokDone = 0xFD, TokDoneProc = 0xFE, TokDoneInProc = 0xFF,
             TokError = 0xAA, TokLoginAck = 0xAD, TokEnvChange = 0xE3, TokReturnStatus = 0x79;
         const int DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttn = 0x20;
         const int CmdSelect = 0xC1;
         // SQL_Latin1_General_CP1_CI_AS; strings are sent as NVARCHAR, so only its presence matters.
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        internal static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         const string ServerName = "SQLSTANDIN";
 
         readonly TcpClient client;

@@ -165,14 +165,13 @@ namespace SqlServerStandIn
     static class ResultSet
     {
         enum Kind { Int2, Int4, Int8, Bit, Real, Float, Decimal, DateTime, DateTime2, Date, Time, Guid, NVarChar, NVarCharMax, VarBinaryMax }
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         sealed class Col { public Kind Kind; public int Length, Precision = 38, Scale; public string Name; }
 
         public static long Write(TdsWriter w, NpgsqlDataReader r, bool v72, bool v73)
         {
             var cols = new Col[r.FieldCount];
-            w.Byte(0x81); w.UShort(cols.Length);
+            w.Byte(Session.TokColMetadata); w.UShort(cols.Length);
             for (int i = 0; i < cols.Length; i++)
             {
                 var c = cols[i] = Describe(r.GetDataTypeName(i), v72, v73);
@@ -194,8 +193,8 @@ namespace SqlServerStandIn
                     case Kind.Date: w.Byte(0x28); break;
                     case Kind.Time: w.Byte(0x29); w.Byte(7); break;
                     case Kind.Guid: w.Byte(0x24); w.Byte(16); break;
-                    case Kind.NVarChar: w.Byte(0xE7); w.UShort(c.Length * 2); w.Bytes(Collation); break;
-                    case Kind.NVarCharMax: w.Byte(0xE7); w.UShort(0xFFFF); w.Bytes(Collation); break;
+                    case Kind.NVarChar: w.Byte(0xE7); w.UShort(c.Length * 2); w.Bytes(Session.Collation); break;
+                    case Kind.NVarCharMax: w.Byte(0xE7); w.UShort(0xFFFF); w.Bytes(Session.Collation); break;
                     case Kind.VarBinaryMax: w.Byte(0xA5); w.UShort(0xFFFF); break;
                 }
                 w.BVarChar(c.Name.Length > 128 ? c.Name.Substring(0, 128) : c.Name);
@@ -207,7 +206,7 @@ namespace SqlServerStandIn
             {
                 // the whole row is read before any of it is written, so a failure leaves the stream intact
                 for (int i = 0; i < cols.Length; i++) values[i] = r.IsDBNull(i) ? null : Read(r, i, cols[i]);
-                w.Byte(0xD1);
+                w.Byte(Session.TokRow);
                 for (int i = 0; i < cols.Length; i++) Value(w, cols[i], values[i]);
                 rows++;
                 w.MaybeFlush();

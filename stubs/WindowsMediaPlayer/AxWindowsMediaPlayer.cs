@@ -25,11 +25,11 @@ namespace AxWMPLib
         /// <summary>Every URL that play() was called for, in order.</summary>
         public static readonly List<string> PlayedUrls = new List<string>();
 
-        private readonly Controls _controls;
+        private readonly PlayerControls _controls;
 
         public AxWindowsMediaPlayer()
         {
-            _controls = new Controls(this);
+            _controls = new PlayerControls(this);
         }
 
         public string URL { get; set; }
@@ -50,11 +50,11 @@ namespace AxWMPLib
         {
         }
 
-        private class Controls : WMPLib.IWMPControls
+        private class PlayerControls : WMPLib.IWMPControls
         {
             private readonly AxWindowsMediaPlayer _owner;
 
-            public Controls(AxWindowsMediaPlayer owner)
+            public PlayerControls(AxWindowsMediaPlayer owner)
             {
                 _owner = owner;
             }
